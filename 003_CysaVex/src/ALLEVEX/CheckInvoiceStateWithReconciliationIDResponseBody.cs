@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace CysaVex.ALLEVEX
+{
+
+    [DataContractAttribute(Namespace = "http://tempuri.org/")]
+    [DebuggerStepThrough()]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class CheckInvoiceStateWithReconciliationIDResponseBody
+    {
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
+        public InvoiceStateResult CheckInvoiceStateWithReconciliationIDResult;
+
+        public CheckInvoiceStateWithReconciliationIDResponseBody()
+        {
+        }
+
+        public CheckInvoiceStateWithReconciliationIDResponseBody(InvoiceStateResult CheckInvoiceStateWithReconciliationIDResult)
+        {
+            this.CheckInvoiceStateWithReconciliationIDResult = CheckInvoiceStateWithReconciliationIDResult;
+        }
+    }
+}

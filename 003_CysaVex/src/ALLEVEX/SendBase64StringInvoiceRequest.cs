@@ -1,0 +1,65 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+namespace CysaVex.ALLEVEX
+{
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThrough]
+    [MessageContract(IsWrapped = false)]
+    public class SendBase64StringInvoiceRequest
+    {
+        [MessageBodyMember(Name = "SendBase64StringInvoice", Namespace = "http://tempuri.org/", Order = 0)]
+        public SendBase64StringInvoiceRequestBody Body;
+
+        public SendBase64StringInvoiceRequest()
+        {
+        }
+
+        public SendBase64StringInvoiceRequest(SendBase64StringInvoiceRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThrough]
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public class SendBase64StringInvoiceRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)]
+        public string Ticket;
+
+        [DataMember(EmitDefaultValue = false, Order = 1)]
+        public string FileType;
+
+        [DataMember(EmitDefaultValue = false, Order = 2)]
+        public string InvoiceRawData;
+
+        [DataMember(EmitDefaultValue = false, Order = 3)]
+        public string CorporateCode;
+
+        [DataMember(EmitDefaultValue = false, Order = 4)]
+        public string MapCode;
+
+        [DataMember(EmitDefaultValue = false, Order = 5)]
+        public string ReceiverPostboxName;
+
+        public SendBase64StringInvoiceRequestBody()
+        {
+        }
+
+        public SendBase64StringInvoiceRequestBody(string Ticket, string FileType, string InvoiceRawData, string CorporateCode, string MapCode, string ReceiverPostboxName)
+        {
+            this.Ticket = Ticket;
+            this.FileType = FileType;
+            this.InvoiceRawData = InvoiceRawData;
+            this.CorporateCode = CorporateCode;
+            this.MapCode = MapCode;
+            this.ReceiverPostboxName = ReceiverPostboxName;
+        }
+    }
+}

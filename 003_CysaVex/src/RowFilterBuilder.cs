@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+
+public static class RowFilterBuilder
+{
+
+    public static string BuildMultiColumnFilter(string filterExpression, DataTable table)
+    {
+        return BuildMultiColumnFilter(filterExpression, table.Columns);
+    }
+
+    public static string BuildMultiColumnFilter(string filterExpression, DataView view)
+    {
+        return BuildMultiColumnFilter(filterExpression, view.Table);
+    }
+
+    public static string BuildMultiColumnFilter(string filterExpression, DataColumnCollection coloumns)
+    {
+        StringCollection strings = new StringCollection();
+        // Column names are taken in collection order, which fixes their order inside every group.
+        foreach (DataColumn column in coloumns)
+        {
+            strings.Add(column.ColumnName);
+        }
+        return BuildMultiColumnFilter(filterExpression, strings);
+    }
+
+    public static string BuildMultiColumnFilter(string filterExpression, StringCollection coloumns)
+    {
+        string[] strings = new string[coloumns.Count];
+        coloumns.CopyTo(strings, 0);
+        return BuildMultiColumnFilter(filterExpression, strings);
+    }
+
+    public static string BuildMultiColumnFilter(string filterExpression, string[] coloumnsString)
+    {
+        // Only the encoded space "%20" is decoded, and this happens before splitting, so it never
+        // becomes a separator. Other encoded characters stay as they are.
+        filterExpression = filterExpression.Replace("%20", " ");
+        string filterStr = "";
+        // Each '&' starts a new term. Text without '&' gives one term, and empty text still gives
+        // one empty term and so one group.
+        string[] values = filterExpression.Split('&');
+        for (int s = 0; s < values.Length; s++)
+        {
+            if (s != 0)
+            {
+                filterStr += "";
+            }
+            filterStr += "(";
+            string value = values[s];
+            // With no columns, each term still yields an empty group "(  ) ".
+            for (int coloumnNumber = 0; coloumnNumber < coloumnsString.Length; coloumnNumber++)
+            {
+                string collonmName = coloumnsString[coloumnNumber];
+                if (coloumnNumber != 0)
+                {
+                    filterStr += ",";
+                }
+                filterStr = filterStr + "" + collonmName + "\'" + value + "\' in ( ";
+            }
+            filterStr += " ) ";
+        }
+        return filterStr;
+    }
+}

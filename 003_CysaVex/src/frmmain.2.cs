@@ -1,0 +1,630 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using System.ServiceModel;
+using System.Drawing.Printing;
+using PDFtoPrinter;
+using Renvobex.Bellavex.SydaBex.Api.Helpers;
+using System.Net.NetworkInformation;
+using Newtonsoft.Json;
+using CysaVex.ALLEVEX;
+using Foxit.PDF;
+using Foxit.PDF.Viewer;
+using NReco.PdfGenerator;
+using ICSharpCode.TextEditorEx;
+using SharpClipboard;
+using System.IO.Compression;
+using System.Linq;
+using System;
+using System.Windows.Forms;
+using System.ServiceModel;
+using System.IO;
+using System.Data;
+using System.Drawing.Printing;
+using Renvobex.Bellavex.SydaBex.Api.Helpers;
+using Newtonsoft.Json;
+using System.Net.NetworkInformation;
+using System.IO.Compression;
+using System.Text;
+using LoadingIndicator.WinForms;
+
+namespace CysaVex
+{
+    public partial class frmmain : Form
+    {
+        /// <summary>
+        /// Fetches one invoice by ETTN and either writes it to disk, hands it on to CTCmlzSIK for a
+        /// non-XML TYPE, or loads it into the PDF viewer, depending on documentOutputType. Returns
+        /// false only when the service gave no Data.
+        /// </summary>
+        private async System.Threading.Tasks.Task<bool> GetInvoiceDocumentAsync(DocumentDirection documentDirection, DocumentOutputType documentOutputType, System.Guid ETTN, string SavePath = "", string FileName = "", string TYPE = "XML", bool IseARsiv = false)
+        {
+            this.CYIYjdHor();
+            var edocument = new InvoiceInfoResult();
+
+            // Output types 1, 3 and 5 share the save-to-disk path, 2 is the in-app PDF preview,
+            // and every other value falls through to the final else.
+            if ((int)documentOutputType == 1 || (int)documentOutputType == 3 || (int)documentOutputType == 5)
+            {
+                // With no value in We9M81Q6t the document is fetched and written here. Otherwise
+                // the callback variant is called with "queryresponse" and the method returns true
+                // without writing anything itself.
+                if (string.IsNullOrEmpty(this.We9M81Q6t))
+                {
+                    // SavePath takes precedence over FileName. If both are empty no request is
+                    // made and edocument stays the freshly constructed instance.
+                    if (!string.IsNullOrEmpty(SavePath))
+                        if (IseARsiv)
+                        {
+                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            FIi8lS1j3,
+                            ETTN.ToString(),
+                            SavePath,
+                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"),
+                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+                        }
+                        else
+                        {
+                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            FIi8lS1j3,
+                            ETTN.ToString(),
+                            SavePath,
+                            System.String.Format(VlbBFffEf + "-BILGI_FISI"),
+                            System.String.Format(VlbBFffEf + "-BILGI_FISI"));
+                        }
+                    else if (!string.IsNullOrEmpty(FileName))
+                        if (IseARsiv)
+                        {
+                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            FIi8lS1j3,
+                            ETTN.ToString(),
+                            FileName,
+                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"),
+                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+                        }
+                        else
+                        {
+                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            FIi8lS1j3,
+                            ETTN.ToString(),
+                            FileName,
+                            System.String.Format(VlbBFffEf + "-BILGI_FISI"),
+                            System.String.Format(VlbBFffEf + "-BILGI_FISI"));
+                        }
+
+                    if (!string.IsNullOrEmpty(edocument.Data))
+                    {
+                        // Decoding runs before the TYPE check, so malformed Base64 throws
+                        // FormatException even when the bytes are then handed to CTCmlzSIK instead
+                        // of being written.
+                        var convert = System.Convert.FromBase64String(edocument.Data);
+
+                        // Any TYPE other than XML is delegated to CTCmlzSIK with the matching
+                        // suffix. True is returned whatever that call produced.
+                        if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
+                        {
+                            if (IseARsiv && TYPE == "XML")
+                            {
+                                await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_BILGI_FISI", TYPE, IseARsiv);
+                                return true;
+                            }
+                            else
+                            {
+                                await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-BILGI_FISI", TYPE, IseARsiv);
+                                return true;
+                            }
+                        }
+
+                        // Here FileName is treated as a directory and the server's Explanation as
+                        // the file name. A null Explanation makes Path.Combine throw
+                        // ArgumentNullException.
+                        var filePath = System.IO.Path.Combine(FileName, edocument.Explanation);
+
+                        // When FileName and SavePath are the same string, FileName is used as the
+                        // full target file path rather than as a folder.
+                        if (FileName.Equals(SavePath))
+                            File.WriteAllBytes(FileName, convert);
+                        else
+                        {
+                            if (System.IO.File.Exists(filePath))
+                                System.IO.File.Delete(filePath);
+
+                            File.WriteAllBytes(filePath, convert);
+                        }
+
+                        return true;
+                    }
+                }
+                else
+                {
+                    // The callback request always uses the non-ARSIV suffix, whatever IseARsiv
+                    // says.
+                    edocument = this.u2udJRgFh.GetInvoiceAJsonCallback(
+                                        FIi8lS1j3,
+                                        ETTN.ToString(),
+                                        SavePath,
+                                        System.String.Format(VlbBFffEf + "-BILGI_FISI"),
+                                        System.String.Format(VlbBFffEf + "-BILGI_FISI"),
+                                        We9M81Q6t,
+                                        "queryresponse");
+
+                    return true;
+                }
+            }
+            else if ((int)documentOutputType == 2)
+            {
+                // The preview always requests the ARSIV suffix and always writes to the single
+                // shared PdfOutDataPath file, so each preview overwrites the previous one.
+                edocument = this.u2udJRgFh.GetInvoiceReadOnlyAJson(
+                FIi8lS1j3, ETTN.ToString(),
+                Server.ApiServer.ApiPath.PdfOutDataPath(),
+                $"{VlbBFffEf}-ARSIV_BILGI_FISI",
+                System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+
+                // The viewer must let go of the currently open file before it is overwritten. A
+                // failed close is swallowed so the preview still proceeds.
+                try
+                {
+                    if (this.nnCzWJjQL.IsDocumentLoaded)
+                        await this.nnCzWJjQL.CloseDocumentAsync();
+                }
+                catch
+                {
+                }
+
+                // A null Data makes FromBase64String throw ArgumentNullException. This branch does
+                // not check Data the way the save branches do.
+                System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
+
+                await this.nnCzWJjQL.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+
+                // Closes the loading dialog that the caller opened. The save branches leave it
+                // open.
+                LoadingCircleDialog.CloseLoad();
+            }
+            else
+            {
+                // This fallback looks only at SavePath when requesting, but writes the result to
+                // FileName.
+                if (!string.IsNullOrEmpty(SavePath))
+                    if (IseARsiv)
+                    {
+                        edocument = this.u2udJRgFh.GetInvoiceAJson(
+                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"),
+                        System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+                    }
+                    else
+                    {
+                        edocument = this.u2udJRgFh.GetInvoiceAJson(
+                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        System.String.Format(VlbBFffEf + "-BILGI_FISI"),
+                        System.String.Format(VlbBFffEf + "-BILGI_FISI"));
+                    }
+
+                if (!string.IsNullOrEmpty(edocument.Data))
+                {
+                    var convert = System.Convert.FromBase64String(edocument.Data);
+
+                    if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
+                    {
+                        if (IseARsiv && TYPE == "XML")
+                        {
+                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_BILGI_FISI"), TYPE, IseARsiv);
+                            return true;
+                        }
+                        else
+                        {
+                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-BILGI_FISI"), TYPE, IseARsiv);
+                            return true;
+                        }
+                    }
+
+                    // FileName is used here as a full file path, not as a folder.
+                    File.WriteAllBytes(FileName, convert);
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Same dispatch as GetInvoiceDocumentAsync, but for despatch advices and with the IRSALIYE
+        /// suffixes.
+        /// </summary>
+        private async System.Threading.Tasks.Task<bool> GetDespatchDocumentAsync(DocumentDirection documentDirection, DocumentOutputType documentOutputType, System.Guid ETTN, string SavePath = "", string FileName = "", string TYPE = "XML", bool IseARsiv = false)
+        {
+            this.CYIYjdHor();
+            var edocument = new InvoiceInfoResult();
+
+            if ((int)documentOutputType == 1 || (int)documentOutputType == 3 || (int)documentOutputType == 5)
+            {
+                // The guard tests FileName but the request passes SavePath. An empty FileName
+                // skips the request entirely and the method returns false.
+                if (!string.IsNullOrEmpty(FileName))
+                    if (IseARsiv)
+                    {
+                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"),
+                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"));
+                    }
+                    else
+                    {
+                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"),
+                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"));
+                    }
+
+                if (!string.IsNullOrEmpty(edocument.Data))
+                {
+                    var convert = System.Convert.FromBase64String(edocument.Data);
+
+                    if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
+                    {
+                        if (IseARsiv && TYPE == "XML")
+                        {
+                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_IRSALIYE_FISI", TYPE, IseARsiv);
+                            return true;
+                        }
+                        else
+                        {
+                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-IRSALIYE_FISI", TYPE, IseARsiv);
+                            return true;
+                        }
+                    }
+
+                    var filePath = System.IO.Path.Combine(FileName, edocument.Explanation);
+
+                    if (FileName.Equals(SavePath))
+                        File.WriteAllBytes(FileName, convert);
+                    else
+                    {
+                        if (System.IO.File.Exists(filePath))
+                            System.IO.File.Delete(filePath);
+
+                        File.WriteAllBytes(filePath, convert);
+                    }
+
+                    return true;
+                }
+            }
+            else if ((int)documentOutputType == 2)
+            {
+                // The despatch preview likewise always uses the ARSIV suffix and the shared
+                // PdfOutDataPath file.
+                edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                FIi8lS1j3, ETTN.ToString(),
+                Server.ApiServer.ApiPath.PdfOutDataPath(),
+                System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"),
+                System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"));
+
+                // The open file is released first so the write below can replace it. Close errors
+                // are ignored.
+                try
+                {
+                    if (this.nnCzWJjQL.IsDocumentLoaded)
+                        await this.nnCzWJjQL.CloseDocumentAsync();
+                }
+                catch
+                {
+                }
+
+                System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
+
+                await this.nnCzWJjQL.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+
+                LoadingCircleDialog.CloseLoad();
+            }
+            else
+            {
+                if (!string.IsNullOrEmpty(SavePath))
+                    if (IseARsiv)
+                    {
+                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"),
+                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"));
+                    }
+                    else
+                    {
+                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"),
+                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"));
+                    }
+
+                if (!string.IsNullOrEmpty(edocument.Data))
+                {
+                    var convert = System.Convert.FromBase64String(edocument.Data);
+
+                    if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
+                    {
+                        if (IseARsiv && TYPE == "XML")
+                        {
+                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_IRSALIYE_FISI"), TYPE, IseARsiv);
+                            return true;
+                        }
+                        else
+                        {
+                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-IRSALIYE_FISI"), TYPE, IseARsiv);
+                            return true;
+                        }
+                    }
+
+                    File.WriteAllBytes(FileName, convert);
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Downloads one document by ETTN into a folder tree built from TYPE and, when given,
+        /// SavePath. An existing target file is left untouched.
+        /// </summary>
+        private void DownloadDocument(string UserName, string Password, string Identifier, string ETTN, string SavePath = "", string FileName = "", string TYPE = "XML", bool IseARsiv = false)
+        {
+            // An existing file counts as already downloaded, and the method returns before any
+            // service call is made.
+            if (SavePath == "")
+            {
+                if (File.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE)))
+                    return;
+            }
+
+            if (FileName == "")
+            {
+                if (File.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE)))
+                    return;
+            }
+            else
+            {
+                if (File.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), FileName, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE)))
+                    return;
+            }
+
+            // The value from hJ1wmKGJrQ4Z9Afsxxq is fetched only while We9M81Q6t is empty, then
+            // reused for every later download.
+            if (We9M81Q6t == "")
+                We9M81Q6t = (string)hJ1wmKGJrQ4Z9Afsxxq(u2udJRgFh, UserName, Password, Identifier);
+
+            // If TYPE matches neither of the two compared values, edocument stays null and is
+            // passed on as null.
+            InvoiceInfoResult edocument = null;
+
+            if (IseARsiv)
+            {
+                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
+                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(u2udJRgFh, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(624));
+
+                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
+                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(u2udJRgFh, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(576));
+            }
+            else
+            {
+                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
+                    edocument = (InvoiceInfoResult)BfUwVCRq7FCPNM1s5tk(u2udJRgFh, We9M81Q6t, ETTN);
+
+                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
+                    edocument = (InvoiceInfoResult)CrWOOuRjwQ4feD3ljKu(u2udJRgFh, We9M81Q6t, ETTN);
+            }
+
+            // The same bytes are kept raw for one TYPE and decoded to text for the other, so each
+            // write call matches its format.
+            byte[] data = (byte[])WEVg6NRvGnf3xcCwDwW(edocument);
+            string text = ((Encoding)yAhQ9TR1EeY5EaMAW7V()).GetString(data);
+
+            if (SavePath == "")
+            {
+                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
+                    File.WriteAllText(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), text);
+
+                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
+                    File.WriteAllBytes(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), data);
+            }
+            else
+            {
+                // The TYPE subfolder under SavePath is created on demand. With an empty SavePath
+                // no folder is created, so the write expects the path to exist already.
+                if (!Directory.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280))))
+                    Directory.CreateDirectory(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280)));
+
+                if (FileName == "")
+                {
+                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
+                        File.WriteAllText(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), text);
+
+                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
+                        File.WriteAllBytes(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), data);
+                }
+                else
+                {
+                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
+                        File.WriteAllText(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), FileName, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), text);
+
+                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
+                        File.WriteAllBytes(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), FileName, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), data);
+                }
+            }
+
+            WbDCocR61EZ6WoOo0tp();
+        }
+
+        /// <summary>
+        /// The loading dialog is shown through UFCw8NJ0zAsync, the work runs through
+        /// ANHWeCF6AAsync, and the dialog is closed last. The awaits keep that order.
+        /// </summary>
+        private async void LoadDocumentsButton_Click(object sender, EventArgs e)
+        {
+            await UFCw8NJ0zAsync(s =>
+            {
+                LoadingCircleDialog.ShowLoading();
+                return s;
+            });
+
+            await ANHWeCF6AAsync(t => this.zUlqeeG5QNcF5IDK9Eo());
+
+            await UFCw8NJ0zAsync(s =>
+            {
+                LoadingCircleDialog.CloseLoad();
+                return s;
+            });
+        }
+
+        private async void LoadOtherDocumentsButton_Click(object sender, EventArgs e)
+        {
+            await UFCw8NJ0zAsync(s =>
+            {
+                LoadingCircleDialog.ShowLoading();
+                return s;
+            });
+
+            await ANHWeCF6AAsync(t => this.zI9v5iPeCkJE());
+
+            await UFCw8NJ0zAsync(s =>
+            {
+                LoadingCircleDialog.CloseLoad();
+                return s;
+            });
+        }
+
+        private void SettingsButton_Click(object sender, EventArgs e)
+        {
+            frmSettings frm = new frmSettings();
+            frm.ShowDialog();
+        }
+
+        private void ShowRawDataButton_Click(object sender, EventArgs e)
+        {
+            // Tab 0 uses the incoming grid and m_RawData, tab 1 the outgoing grid and
+            // m_AliciRawData. Each list is indexed by grid row, so it must stay in the same order
+            // as its grid's rows.
+            if (ugwGJAoWa3.SelectedIndex == 0)
+            {
+                if (wOxGU2VTkg.SelectedRows.Count > 0)
+                    textEditorControlEx1.Text = m_RawData[this.wOxGU2VTkg.SelectedRows[0].Index].Value;
+            }
+            else if (ugwGJAoWa3.SelectedIndex == 1)
+            {
+                if (BOpGkf18We.SelectedRows.Count > 0)
+                    textEditorControlEx1.Text = m_AliciRawData[this.BOpGkf18We.SelectedRows[0].Index].Value;
+            }
+        }
+
+        private async void PreviewButton_Click(object sender, EventArgs e)
+        {
+            if (ugwGJAoWa3.SelectedIndex == 0)
+            {
+                if (wOxGU2VTkg.SelectedRows.Count > 0)
+                {
+                    var GelenFaturalar = this.wOxGU2VTkg.SelectedRows;
+                    foreach (DataGridViewRow faturas in GelenFaturalar)
+                    {
+                        int EttnUretimYeri = 1;
+                        string faturaEttn = "";
+                        string profileId = "";
+                        string faturaNo = "";
+
+                        // The cells are read only when We9M81Q6t is empty and exactly one row is
+                        // selected. In every other case faturaEttn stays "" and new Guid("")
+                        // throws FormatException.
+                        if (string.IsNullOrEmpty(We9M81Q6t))
+                        {
+                            if (wOxGU2VTkg.SelectedRows.Count == 1)
+                            {
+                                EttnUretimYeri = (int)faturas.Cells[8].Value;
+                                faturaEttn = faturas.Cells[5].Value.ToString().Trim();
+                                phjvlDhWEK(m_ErrorTimer, faturaEttn);
+                                profileId = faturas.Cells[9].Value.ToString().Trim();
+                                faturaNo = faturas.Cells[4].Value.ToString().Trim();
+                                m_CurrentProcessDocument = faturaNo;
+                            }
+                        }
+
+                        // Mode 1 renders into the PDF viewer, mode 2 renders HTML into
+                        // webBrowser1, and any other value shows a fixed notice page.
+                        if ((int)this.nqzHnHbBx == 1)
+                        {
+                            // The viewer is closed synchronously before the fetch, which then
+                            // reopens it on the new file.
+                            nnCzWJjQL.CloseDocument();
+
+                            await USNhCM8B3(DocumentDirection.Gelen, DocumentOutputType.Direct, new Guid(faturaEttn), "", m_TmpPath);
+                        }
+                        else if ((int)this.nqzHnHbBx == 2)
+                        {
+                            // Every selected row writes to the same HTML path, so with several
+                            // rows only the last one is left displayed.
+                            await USNhCM8B3(DocumentDirection.Gelen, DocumentOutputType.File, new Guid(faturaEttn), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
+                            webBrowser1.Navigate(Server.ApiServer.ApiPath.HtmlOutDataPath());
+                            LoadingCircleDialog.CloseLoad();
+                        }
+                        else
+                        {
+                            webBrowser1.Navigate("http://docs.example/notice.html");
+                            LoadingCircleDialog.CloseLoad();
+                        }
+                    }
+                }
+                else
+                    return;
+            }
+            else if (ugwGJAoWa3.SelectedIndex == 1)
+            {
+                if (BOpGkf18We.SelectedRows.Count > 0)
+                {
+                    var GidenFaturalar = this.BOpGkf18We.SelectedRows;
+                    foreach (DataGridViewRow faturas in GidenFaturalar)
+                    {
+                        if ((int)this.nqzHnHbBx == 1)
+                        {
+                            nnCzWJjQL.CloseDocument();
+
+                            // Outgoing rows read the ETTN from cell 5 with no selection-count or
+                            // token check.
+                            await USNhCM8B3(DocumentDirection.Giden, DocumentOutputType.Direct, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", m_TmpPath);
+                        }
+                        else if ((int)this.nqzHnHbBx == 2)
+                        {
+                            await USNhCM8B3(DocumentDirection.Giden, DocumentOutputType.File, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
+                            webBrowser1.Navigate(Server.ApiServer.ApiPath.HtmlOutDataPath());
+                            LoadingCircleDialog.CloseLoad();
+                        }
+                        else
+                        {
+                            webBrowser1.Navigate("http://docs.example/notice.html");
+                            LoadingCircleDialog.CloseLoad();
+                        }
+                    }
+                }
+                else
+                    return;
+            }
+        }
+
+        /// <summary>
+        /// Sends an existing PDF file to the named printer through PDFtoPrinter.
+        /// </summary>
+        public void printPDF(string FileName, string PrinterName)
+        {
+            string filepath;
+            string printer;
+
+            filepath = FileName;
+
+            printer = PrinterName;
+
+            kQ8TiytMA.Print(new PrintingOptions(printer, filepath));
+        }
+
+        private void ReservedButton_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

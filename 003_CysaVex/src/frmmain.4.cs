@@ -1,0 +1,105 @@
+using Renvobex.Bellavex.Integration.SydaBex.Api.Api;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Client;
+using Renvobex.Bellavex.SydaBex.Api;
+using Renvobex.Bellavex.SydaBex.Api.Model.EArsiv;
+using Renvobex.Bellavex.SydaBex.Utils;
+using Newtonsoft.Json;
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace CysaVex
+{
+    public partial class frmmain : Form
+    {
+
+        /// <summary>
+        /// Reads the saved connection settings at startup and makes sure the Temp folder under the
+        /// startup path exists before anything writes to it.
+        /// </summary>
+        private async void LoadSettings()
+        {
+            IniFile iniFile = new IniFile();
+
+            if (!Directory.Exists(Application.StartupPath + "\\Temp"))
+            {
+                Directory.CreateDirectory(Application.StartupPath + "\\Temp");
+            }
+
+            settingType = iniFile.Read("Settings", "Type");
+            settingApiAuthorization = iniFile.Read("Settings", "ApiAuthorization");
+            settingDynamicLink = iniFile.Read("Settings", "DynamicLink");
+            settingJournalPrefixUrl = iniFile.Read("Settings", "JournalPrefixUrl");
+
+            // The three values are joined into one string, so the menu is hidden only when every
+            // one of them is empty. A single saved value keeps it visible.
+            if (settingType + settingApiAuthorization + settingDynamicLink == "")
+            {
+                DisconnectionAPIMenu.Visible = false;
+            }
+        }
+
+
+        /// <summary>
+        /// Fetches one invoice in the requested output type and returns its decompressed bytes. It
+        /// returns an empty array when the service sends no data.
+        /// </summary>
+        private async Task<byte[]> FaturaXMLBytesOlustur(
+            bool IsEarsiv,
+            DocumentOutputType documentOutputType,
+            Guid guid,
+            DocumentDirection documentDirection
+            )
+        {
+            byte[] CSMBytes;
+            // The token is refreshed before each request, so the API object built below always
+            // gets the current access token.
+            await RefreshAccessToken();
+
+            if (IsEarsiv)
+            {
+                eArchiveApi = new EArchiveApi("https://api.sysplatform.com", accessTokenRes.AccessToken);
+                var FaturaReq = await eArchiveApi.GetInvoice(new GetEArchiveInvoiceInputs()
+                {
+                    CompressedBinaryData = true,
+                    OutputType = documentOutputType,
+                    IncludeInvoiceBinaryData = true,
+                    InvoiceUUID = guid.ToString()
+                });
+                if (FaturaReq.Data != null)
+                {
+                    CSMBytes = (byte[])CompressionUtils.DecompressZip((byte[])FaturaReq.Data);
+                }
+                else
+                {
+                    CSMBytes = new byte[0];
+                }
+            }
+            else
+            {
+                invoiceApi = new InvoiceApi("https://api.sysplatform.com", accessTokenRes.AccessToken);
+                var FaturaReq = await invoiceApi.GetInvoice(new GetInvoiceReq()
+                {
+                    CompressedBinaryData = true,
+                    OutputType = documentOutputType,
+                    DocumentDirection = documentDirection,
+                    IncludeInvoiceBinaryData = true,
+                    Uuid = guid
+                });
+                if (FaturaReq.OutputDatas != null)
+                {
+                    // Only the first output entry is decompressed. If the list is present but
+                    // empty, indexing it throws.
+                    CSMBytes = (byte[])CompressionUtils.DecompressZipAsBytes(FaturaReq.OutputDatas[0]);
+                }
+                else
+                {
+                    CSMBytes = new byte[0];
+                }
+            }
+            return CSMBytes;
+        }
+
+    }
+}

@@ -1,0 +1,458 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using PDFtoPrinter;
+using Foxit.PDF.Viewer;
+using Renvobex.Bellavex.Integration.SydaBex.Domain;
+using Renvobex.Bellavex.Integration.SydaBex.Domain.Integration.V1.Login.LoginParameters;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Api;
+using Newtonsoft.Json;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Model.EFatura;
+using LoadingIndicator.WinForms;
+using CysaVex.ALLEVEX;
+using Renvobex.Bellavex.SydaBex.Api.Model.EArsiv;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Model.EArchiveInvoice;
+
+namespace CysaVex
+{
+    public partial class frmmain : Form
+    {
+        #region Fields
+
+        private LongOperation operation;
+        private string salesVKN;
+        private string invoiceListTaxId;
+        private string invoiceListTaxIdtypeCode;
+        private string selectedPdfPath;
+        private string[] listarchiveft;
+        private String lastPath;
+        private ED32IiU9CyPQHGrTa5.vha4umw9oxq4LvnTkR sp;
+        private frmselectdate fdate;
+        private PDFtoPrinterPrinter printPrinter;
+        private Dictionary<string, string> psparam;
+        private string[] startupargs;
+        bool hasTaxId = false;
+        bool isTrnvisible = false;
+        bool iskpEmpty = false;
+        private DataRow invoiceListIntegratorRow;
+        DataTable invoiceListIntegratorTable;
+        DataTable invoiceListArchiveTable;
+        private AuthApi authApi;
+        private InvoiceApi invoiceApi;
+        private EArchiveApi earchiveApi;
+        private IntegrationServiceSoapClient integrationServiceSoapClient;
+        private string mikroOid = "";
+        private AccessTokenRes accessToken;
+
+        #endregion
+
+        #region Controls
+
+        private System.ComponentModel.IContainer components;
+        private PdfViewer pdfViewer;
+        private SplitContainer splitContainer;
+        private ListBox lstFiles;
+        private Panel pnlSearch;
+        private TextBox txtSearch;
+        private ToolStrip toolStrip;
+        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButton2;
+        private ToolStripButton toolStripButton3;
+        private ToolStripButton toolStripButton4;
+        private DataGridView dgvInvoices;
+        private ContextMenuStrip contextMenuStrip;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem toolStripMenuItem2;
+        private ToolStripButton toolStripButton5;
+        private ToolStripMenuItem toolStripMenuItem3;
+        private TabControl tabControl;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private DataGridView dgvArchive;
+        private Button button1;
+        private ProgressBar progressBar;
+        private GroupBox groupBox1;
+        private RadioButton radioButton1;
+        private RadioButton radioButton2;
+        private RadioButton radioButton3;
+        private GroupBox groupBox2;
+        private RadioButton radioButton4;
+        private RadioButton radioButton5;
+        private RadioButton radioButton6;
+        private Label label1;
+        private ToolStripMenuItem toolStripMenuItem4;
+        private PictureBox pictureBox1;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn11;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn12;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn14;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn15;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn16;
+
+        #endregion
+
+        #region Constructor
+        public frmmain(string[] args)
+        {
+            BSAOxEGfRkq1pVtLN49();
+            salesVKN = "";
+            invoiceListTaxId = "";
+            invoiceListTaxIdtypeCode = "";
+            selectedPdfPath = "";
+            lastPath = "";
+            sp = new ED32IiU9CyPQHGrTa5.vha4umw9oxq4LvnTkR();
+            fdate = new frmselectdate();
+            printPrinter = new PDFtoPrinterPrinter();
+            psparam = new Dictionary<string, string>();
+            invoiceListIntegratorTable = new DataTable();
+            invoiceListArchiveTable = new DataTable();
+            authApi = new AuthApi("https://einvoice-api.example/");
+            integrationServiceSoapClient = new IntegrationServiceSoapClient();
+            mikroOid = "";
+            DXmqaRGE6CydID3NVIn(this);
+            YQxL19GEM();
+            wBE2m9GNOMivoyeHObj(toolStrip, false);
+            operation = new LongOperation((Control)NORDiHGjBI3OC4lMuXT(splitContainer));
+            fdate.İlkAcilis = true;
+            if (args != null && args.Length > 0)
+            {
+                int i = 0;
+                while (i < args.Length)
+                {
+                    // Each argument is split on '=', and only "key=value" forms are kept; an
+                    // argument with no '=' is skipped, and in "a=b=c" everything after the second
+                    // '=' is dropped.
+                    startupargs = args[i].Split('=');
+                    if (startupargs.Length > 1)
+                    {
+                        // Dictionary.Add throws on a repeated key, so passing the same key twice
+                        // stops the form from being constructed.
+                        psparam.Add(startupargs[0], startupargs[1]);
+                    }
+                    i++;
+                }
+            }
+            // For these three switches only the key's presence matters; their values are never
+            // read. Only "taxid" has its value used, below.
+            hasTaxId = psparam.ContainsKey("taxid");
+            isTrnvisible = psparam.ContainsKey("trnvisible");
+            iskpEmpty = psparam.ContainsKey("iskpempty");
+            a0BVWnGvGiCnuGuD7Cq(toolStripButton5, true);
+            wBE2m9GNOMivoyeHObj(toolStrip, true);
+            if (isTrnvisible)
+            {
+                wBE2m9GNOMivoyeHObj(toolStrip, true);
+            }
+            if (hasTaxId)
+            {
+                hYeRhmG1itfBjZ8hH9d(sp, psparam["taxid"]);
+                if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR)))
+                {
+                    khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR));
+                }
+            }
+            // The "\pdf" and "\xml" subfolders are created at startup when missing, so later steps
+            // can rely on both existing.
+            if (!BHTNOaGMbSbwMbleJQ3(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\pdf")))
+            {
+                bJIC5qGwab9uVwda5UY(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\pdf"));
+            }
+            if (!BHTNOaGMbSbwMbleJQ3(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\xml")))
+            {
+                bJIC5qGwab9uVwda5UY(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\xml"));
+            }
+        }
+        #endregion
+
+        #region Event Methods
+
+        #region Click Events
+        private void btnPrintGeneral_Click(object o, EventArgs @as)
+        {
+        }
+        private void btnSettings_Click(object o, EventArgs @as)
+        {
+        }
+        private void lstFiles_SelectedIndexChanged(object o, EventArgs @as)
+        {
+            // These two fields are cleared before the new selection is applied, so nothing from
+            // the previously selected file carries over.
+            sp.RxORbAUGpw = "";
+            sp.JCMRoxCh1O = "";
+            // The full path is rebuilt from the folder and the bare list entry, because entries
+            // were stored without folder or extension. Example: lastPath "C:\inv" with entry "A1"
+            // gives "C:\inv\A1.pdf".
+            hYeRhmG1itfBjZ8hH9d(sp, BR3JwEG592gmBTGkLNv(lastPath, "\\", wRpitEGTJCwLPQAxBcu(lstFiles).ToString(), ".pdf"));
+            if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR)))
+            {
+                khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR));
+            }
+        }
+        /// <summary>
+        /// Rebuilds the visible list from listarchiveft, which must already be filled by opening a
+        /// folder. An empty search box restores every entry; otherwise only entries that pass the
+        /// match test are added back.
+        /// </summary>
+        private void FilterFileList()
+        {
+            List<string> files = listarchiveft.ToList();
+            V2nQ8UGAbRjUlGU0iRn(lstFiles);
+            ztyKAOGqjhxPSKt11hN(b8vGUgGg11lW5aGHUGS(lstFiles));
+            if (xtpuAjGpDXQQiEivQYS(vVyKJkGI45ssNjCF0Wg(txtSearch)))
+            {
+                cuToHxGlRapIsOd6HWk(b8vGUgGg11lW5aGHUGS(lstFiles), files.ToArray<object>());
+            }
+            else
+            {
+                foreach (string file in files)
+                {
+                    if (ARcv07GFoNwiZC3nUQO(file, vVyKJkGI45ssNjCF0Wg(txtSearch)))
+                    {
+                        YFUigTGmT13BdaQvQ82(b8vGUgGg11lW5aGHUGS(lstFiles), file);
+                    }
+                }
+            }
+            zTykxvGKvIOYM9iG5iQ(lstFiles);
+        }
+
+        private async void btnLoadInvoices_Click(object o, EventArgs @as)
+        {
+            if (Krdb6NGrrMkC1Hsw3Up(lstFiles))
+            {
+                DateTime _startdate, _enddate;
+                // Both lists cover a fixed window of the ten days up to the current date held by
+                // fdate. Example: a current date of the 20th gives the 10th through the 20th.
+                _startdate = fdate.şuanTarih.AddDays(-10);
+                _enddate = fdate.şuanTarih;
+                var invoiceList = await GetInvoiceListAsync(DocumentDirection.SENT, _startdate, _enddate);
+            }
+            if (Krdb6NGrrMkC1Hsw3Up(dgvInvoices))
+            {
+                DateTime _startdate, _enddate;
+                _startdate = fdate.şuanTarih.AddDays(-10);
+                _enddate = fdate.şuanTarih;
+                var earchiveList = await GetEArchiveInvoiceListAsync(DocumentDirection.SENT, _startdate, _enddate);
+            }
+            // This runs after both fetches and reads the token obtained by LoginAsync, so it
+            // expects a login to have happened during one of the calls above.
+            invoiceListTaxIdtypeCode = (string)DlwigqGgEkgafX054CJ(integrationServiceSoapClient, LCpCtQGyCWxsKGHauUQ(accessToken));
+        }
+
+        private void txtSearch_TextChanged(object o, EventArgs @as)
+        {
+            DataView source;
+            DataView cake2;
+            string selection;
+            string selection2;
+            if (Krdb6NGrrMkC1Hsw3Up(lstFiles))
+            {
+                FilterFileList();
+            }
+            // Tab index 0 holds the e-invoice grid and index 1 the e-archive grid; the search text
+            // filters only the grid on the active tab.
+            if (xmkJ1IGk3Zgdt57JCcg(tabControl) == 0)
+            {
+                if (Krdb6NGrrMkC1Hsw3Up(dgvInvoices))
+                {
+                    source = (DataView)lu0ye5Goo4oWMbtqGGR(invoiceListIntegratorTable);
+                    selection = (string)yAM8JJGVMEum26D7A4Y(vVyKJkGI45ssNjCF0Wg(txtSearch), source);
+                    // The filter expression is built from the search text and applied to the
+                    // table's view before that view is rebound to the grid.
+                    wvwuZmGHRSGbWbJ9AW8(source, selection);
+                    uG9T2HGW8by1f8uBNDx(dgvInvoices, source);
+                }
+            }
+            else if (xmkJ1IGk3Zgdt57JCcg(tabControl) == 1)
+            {
+                if (Krdb6NGrrMkC1Hsw3Up(dgvArchive))
+                {
+                    cake2 = (DataView)lu0ye5Goo4oWMbtqGGR(invoiceListArchiveTable);
+                    selection2 = (string)yAM8JJGVMEum26D7A4Y(vVyKJkGI45ssNjCF0Wg(txtSearch), cake2);
+                    wvwuZmGHRSGbWbJ9AW8(cake2, selection2);
+                    uG9T2HGW8by1f8uBNDx(dgvArchive, cake2);
+                }
+            }
+        }
+
+        private void btnOpenFolder_Click(object o, EventArgs @as)
+        {
+            FolderBrowserDialog folderBrowserDialog;
+            int j;
+            string filePath;
+            folderBrowserDialog = new FolderBrowserDialog();
+            // Any result other than OK leaves the current folder, list and listarchiveft
+            // unchanged.
+            if (XymVNLGd7400yIYlstE(folderBrowserDialog) != DialogResult.OK)
+            {
+                return;
+            }
+            lastPath = (string)k36hvbG4x35mxtAqXck(folderBrowserDialog);
+            ztyKAOGqjhxPSKt11hN(b8vGUgGg11lW5aGHUGS(lstFiles));
+            listarchiveft = (string[])Oe8Sy5GOJW5Pr1EukAx(k36hvbG4x35mxtAqXck(folderBrowserDialog), "\r\n");
+            j = 0;
+            while (j < listarchiveft.Length)
+            {
+                // The folder prefix and the ".pdf" extension are removed, with the extension
+                // matched case-insensitively, and the leading backslash goes next. Example:
+                // "C:\inv\A1.PDF" with lastPath "C:\inv" shows as "A1".
+                filePath = (string)hinC5mGS24oReOBJnRL(mArQ6VGPT4kplLsuVil(listarchiveft[j], lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
+                filePath = (string)mArQ6VGPT4kplLsuVil(filePath, "\\", "");
+                YFUigTGmT13BdaQvQ82(b8vGUgGg11lW5aGHUGS(lstFiles), filePath);
+                YDyaBIG0pfBRDghNP9f(splitContainer, false);
+                wBE2m9GNOMivoyeHObj(dgvInvoices, false);
+                wBE2m9GNOMivoyeHObj(lstFiles, true);
+                // listarchiveft is overwritten in place with the same path and extension removal,
+                // and this array is what FilterFileList later filters.
+                listarchiveft[j] = (string)hinC5mGS24oReOBJnRL(mArQ6VGPT4kplLsuVil(listarchiveft[j], lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
+                j++;
+            }
+        }
+        #endregion
+
+        #endregion
+
+        #region Functions
+        /// <summary>
+        /// A response code of 1 is treated as success. Both API clients are then built from the
+        /// same access token; on any other code the message is shown, false is returned, and the
+        /// clients keep their previous values.
+        /// </summary>
+        private async Task<bool> LoginAsync()
+        {
+            var loginReq = new LoginReq()
+            {
+                EFaturaUserInfo = new EFaturaUserInfo()
+                {
+                    Password = sp.pDpRKyGgTR,
+                    UserName = sp.ByJRYeieaQ
+                }
+
+            };
+            var res = await authApi.GetAccessToken(loginReq);
+            // Equals is used because Code is compared as an object value here, not through an
+            // operator overload.
+            if (res.Code.Equals(1))
+            {
+                var loginres = JsonConvert.DeserializeObject<AccessTokenRes>(res.Result);
+                invoiceApi = new InvoiceApi(loginres.Data.AccessToken);
+                earchiveApi = new EArchiveApi(loginres.Data.AccessToken);
+                accessToken = loginres;
+                return true;
+            }
+            else
+            {
+                MessageBox.Show(res.Message);
+                return false;
+            }
+        }
+        private async Task<GetInvoiceListRes> GetInvoiceListAsync(DocumentDirection documentDirection, DateTime _startdate, DateTime _enddate)
+        {
+            GetInvoiceListRes invoiceList;
+            // A login is attempted only while invoiceApi is null; an existing client is reused
+            // with its earlier token.
+            if (invoiceApi is null)
+            {
+                await LoginAsync().ConfigureAwait(false);
+            }
+            invoiceList = await invoiceApi.GetInvoiceList(new GetInvoiceListReq()
+            {
+                GetInvoiceListCommand = new GetInvoiceListCommand()
+                {
+                    DocumentDirection = documentDirection,
+                    TimeZone = "UTC+03:00",
+                    CreateStartDate = _startdate,
+                    CreateEndDate = _enddate,
+                    Lines = 20,
+                    Page = 1,
+                    ManagementListSchemaId = ManagementListSchemaId.INVOICE
+                }
+            }).ConfigureAwait(false);
+
+            return invoiceList;
+        }
+
+        private async Task<GetEArchiveInvoiceListResults> GetEArchiveInvoiceListAsync(DocumentDirection documentDirection, DateTime _startdate, DateTime _enddate)
+        {
+            // This checks earchiveApi, which LoginAsync creates together with invoiceApi, so a
+            // login made for one list also serves the other.
+            if (earchiveApi is null)
+            {
+                await LoginAsync().ConfigureAwait(false);
+            }
+            var earchivesList = await earchiveApi.GetInvoiceListAsync(new GetInvoiceListRequest()
+            {
+                CompanyCode = sp.pDpRKyGgTR,
+                CreateStartDate = _startdate.ToString("dd.MM.yyyy"),
+                CreateEndDate = _enddate.ToString("dd.MM.yyyy"),
+                ResultsCountInPage = 100,
+                PageNumber = 0
+            }).ConfigureAwait(false);
+            return earchivesList;
+        }
+
+        /// <summary>
+        /// IsEarsiv selects the service: false uses the e-invoice output endpoint, true the
+        /// e-archive document endpoint. Both paths need the matching client to exist already, as
+        /// this method does not log in.
+        /// </summary>
+        private async Task<byte[]> GetDocumentBytesAsync(Guid guid, DocumentOutputType documentOutputType, DocumentDirection documentDirection, bool IsEarsiv)
+        {
+            if (!IsEarsiv)
+            {
+                GetOutputDocumentReq getOutputDocumentReq = new GetOutputDocumentReq()
+                {
+                    GetOutputDocumentCommand = new GetOutputDocumentCommand()
+                    {
+                        DocumentDirection = documentDirection,
+                        DocumentOutputType = documentOutputType,
+                        InvoiceId = guid
+                    }
+                };
+                var invoicePdfFile = await invoiceApi.GetOutputDocuments(getOutputDocumentReq).ConfigureAwait(false);
+                // On a failed e-invoice request the method returns default, which is null for
+                // byte[], so callers must handle a null result.
+                if (invoicePdfFile.IsSuccess == true)
+                {
+                    return invoicePdfFile.ContentBytes;
+                }
+                else
+                {
+                    return default;
+
+                }
+            }
+            else
+            {
+                EArchiveInvoiceBase out_Document;
+                EArchiveErrorModel eArchiveIntegratorErrorModel;
+                bool response = await earchiveApi.GetDocumentsV2Async(
+                out out_Document,
+                out eArchiveIntegratorErrorModel,
+                new GetDocumentsRequest()
+                {
+                    ReadIncoming = false,
+                    ReadOutgoing = true,
+                    IncludePdf = true,
+                    DocumentId = guid.ToString()
+                }).ConfigureAwait(false);
+                return out_Document.BinaryData;
+            }
+        }
+        #endregion
+    }
+}
