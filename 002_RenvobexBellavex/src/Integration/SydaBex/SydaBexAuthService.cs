@@ -1,4 +1,5 @@
 using Renvobex.Bellavex.Integration.SydaBex.Api.Api;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Model;
 using Renvobex.Bellavex.SydaBex.Services;
 using System;
 using System.Collections.Concurrent;

@@ -57,9 +57,9 @@ namespace Renvobex.Bellavex.Integration.SydaBex
 
             var res = await eInvoiceApi.GetInvoiceList(req);
 
-            // Only the Submitted status counts as success; any other status throws, and the
+            // Only the Success status counts as success; any other status throws, and the
             // response is not returned.
-            if (res.Status != GetInvoiceListMethodReturnStatus.Submitted)
+            if (res.Status != GetInvoiceListMethodReturnStatus.Success)
             {
                 throw new ApplicationException("Servis sağlayıcısı giden fatura durum sorgulama işlemi başarısız");
             }
@@ -96,7 +96,7 @@ namespace Renvobex.Bellavex.Integration.SydaBex
             // in the chosen output type.
             var req = new GetInvoiceReq
             {
-                UuidType = UUIDType.Ettn,
+                UuidType = UUIDType.DocumentUUID,
                 Uuid = ettnGuid,
                 DocumentDirection = docDirection,
                 OutputType = outputType,
@@ -106,13 +106,13 @@ namespace Renvobex.Bellavex.Integration.SydaBex
             };
             var res = await eInvoiceApi.GetInvoice(req);
 
-            // Any status other than Available throws, with the provider's own description in the
+            // Any status other than Success throws, with the provider's own description in the
             // message.
-            if (res.Status != GetInvoiceMethodReturnStatus.Available)
+            if (res.Status != GetInvoiceMethodReturnStatus.Success)
             {
                 throw new ApplicationException("Hata: " + res.StatusDescription);
             }
-            // An Available answer with no documents is still treated as a failure, so a returned
+            // A Success answer with no documents is still treated as a failure, so a returned
             // list always has at least one entry.
             if (res.OutputDatas.Count == 0)
             {

@@ -1,8 +1,6 @@
 using Flurl;
 using Flurl.Http;
-using Renvobex.Bellavex.Integration.SydaBex.Api.Client;
 using Renvobex.Bellavex.Integration.SydaBex.Api.Model;
-using Renvobex.Bellavex.Integration.SydaBex.Model;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
