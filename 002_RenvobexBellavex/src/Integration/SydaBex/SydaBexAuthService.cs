@@ -46,6 +46,7 @@ namespace Renvobex.Bellavex.Integration.SydaBex
             if (expired)
             {
                 token = await AuthenticateCoreAsync(credentials, expireInMinutes);
+                _tokenCache[credentials.Username] = token;
             }
 
             return token;
