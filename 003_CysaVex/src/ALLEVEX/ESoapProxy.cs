@@ -1,4 +1,3 @@
-using LoadingIndicator.WinForms;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
