@@ -5,24 +5,21 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using System.Drawing.Printing;
 using PDFtoPrinter;
-using Renvobex.Bellavex.SydaBex.Api.Helpers;
 using System.Net.NetworkInformation;
 using Newtonsoft.Json;
 using CysaVex.ALLEVEX;
 using Foxit.PDF;
 using Foxit.PDF.Viewer;
-using NReco.PdfGenerator;
 using ICSharpCode.TextEditorEx;
-using SharpClipboard;
 using System.IO.Compression;
 using System.Linq;
+using File = System.IO.File;
 using System;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.IO;
 using System.Data;
 using System.Drawing.Printing;
-using Renvobex.Bellavex.SydaBex.Api.Helpers;
 using Newtonsoft.Json;
 using System.Net.NetworkInformation;
 using System.IO.Compression;
@@ -57,40 +54,40 @@ namespace CysaVex
                     if (!string.IsNullOrEmpty(SavePath))
                         if (IseARsiv)
                         {
-                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
                             FIi8lS1j3,
                             ETTN.ToString(),
                             SavePath,
-                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"),
-                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+                            System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"),
+                            System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"));
                         }
                         else
                         {
-                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
                             FIi8lS1j3,
                             ETTN.ToString(),
                             SavePath,
-                            System.String.Format(VlbBFffEf + "-BILGI_FISI"),
-                            System.String.Format(VlbBFffEf + "-BILGI_FISI"));
+                            System.String.Format(salesVKN + "-BILGI_FISI"),
+                            System.String.Format(salesVKN + "-BILGI_FISI"));
                         }
                     else if (!string.IsNullOrEmpty(FileName))
                         if (IseARsiv)
                         {
-                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
                             FIi8lS1j3,
                             ETTN.ToString(),
                             FileName,
-                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"),
-                            System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+                            System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"),
+                            System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"));
                         }
                         else
                         {
-                            edocument = this.u2udJRgFh.GetInvoiceAJson(
+                            edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
                             FIi8lS1j3,
                             ETTN.ToString(),
                             FileName,
-                            System.String.Format(VlbBFffEf + "-BILGI_FISI"),
-                            System.String.Format(VlbBFffEf + "-BILGI_FISI"));
+                            System.String.Format(salesVKN + "-BILGI_FISI"),
+                            System.String.Format(salesVKN + "-BILGI_FISI"));
                         }
 
                     if (!string.IsNullOrEmpty(edocument.Data))
@@ -119,7 +116,7 @@ namespace CysaVex
                         // Here FileName is treated as a directory and the server's Explanation as
                         // the file name. A null Explanation makes Path.Combine throw
                         // ArgumentNullException.
-                        var filePath = System.IO.Path.Combine(FileName, edocument.Explanation);
+                        var filePath = System.IO.Path.Combine(FileName, edocument.InvoiceId);
 
                         // When FileName and SavePath are the same string, FileName is used as the
                         // full target file path rather than as a folder.
@@ -140,12 +137,12 @@ namespace CysaVex
                 {
                     // The callback request always uses the non-ARSIV suffix, whatever IseARsiv
                     // says.
-                    edocument = this.u2udJRgFh.GetInvoiceAJsonCallback(
+                    edocument = this.integrationServiceSoapClient.GetInvoiceAJsonCallback(
                                         FIi8lS1j3,
                                         ETTN.ToString(),
                                         SavePath,
-                                        System.String.Format(VlbBFffEf + "-BILGI_FISI"),
-                                        System.String.Format(VlbBFffEf + "-BILGI_FISI"),
+                                        System.String.Format(salesVKN + "-BILGI_FISI"),
+                                        System.String.Format(salesVKN + "-BILGI_FISI"),
                                         We9M81Q6t,
                                         "queryresponse");
 
@@ -156,18 +153,18 @@ namespace CysaVex
             {
                 // The preview always requests the ARSIV suffix and always writes to the single
                 // shared PdfOutDataPath file, so each preview overwrites the previous one.
-                edocument = this.u2udJRgFh.GetInvoiceReadOnlyAJson(
+                edocument = this.integrationServiceSoapClient.GetInvoiceReadOnlyAJson(
                 FIi8lS1j3, ETTN.ToString(),
                 Server.ApiServer.ApiPath.PdfOutDataPath(),
-                $"{VlbBFffEf}-ARSIV_BILGI_FISI",
-                System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+                $"{salesVKN}-ARSIV_BILGI_FISI",
+                System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"));
 
                 // The viewer must let go of the currently open file before it is overwritten. A
                 // failed close is swallowed so the preview still proceeds.
                 try
                 {
-                    if (this.nnCzWJjQL.IsDocumentLoaded)
-                        await this.nnCzWJjQL.CloseDocumentAsync();
+                    if (this.pdfViewer.IsDocumentLoaded)
+                        await this.pdfViewer.CloseDocumentAsync();
                 }
                 catch
                 {
@@ -177,7 +174,7 @@ namespace CysaVex
                 // not check Data the way the save branches do.
                 System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
 
-                await this.nnCzWJjQL.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+                await this.pdfViewer.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
 
                 // Closes the loading dialog that the caller opened. The save branches leave it
                 // open.
@@ -190,17 +187,17 @@ namespace CysaVex
                 if (!string.IsNullOrEmpty(SavePath))
                     if (IseARsiv)
                     {
-                        edocument = this.u2udJRgFh.GetInvoiceAJson(
+                        edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
                         FIi8lS1j3, ETTN.ToString(), SavePath,
-                        System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"),
-                        System.String.Format(VlbBFffEf + "-ARSIV_BILGI_FISI"));
+                        System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"),
+                        System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"));
                     }
                     else
                     {
-                        edocument = this.u2udJRgFh.GetInvoiceAJson(
+                        edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
                         FIi8lS1j3, ETTN.ToString(), SavePath,
-                        System.String.Format(VlbBFffEf + "-BILGI_FISI"),
-                        System.String.Format(VlbBFffEf + "-BILGI_FISI"));
+                        System.String.Format(salesVKN + "-BILGI_FISI"),
+                        System.String.Format(salesVKN + "-BILGI_FISI"));
                     }
 
                 if (!string.IsNullOrEmpty(edocument.Data))
@@ -246,17 +243,17 @@ namespace CysaVex
                 if (!string.IsNullOrEmpty(FileName))
                     if (IseARsiv)
                     {
-                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
                         FIi8lS1j3, ETTN.ToString(), SavePath,
-                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"),
-                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"));
+                        System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"),
+                        System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"));
                     }
                     else
                     {
-                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
                         FIi8lS1j3, ETTN.ToString(), SavePath,
-                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"),
-                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"));
+                        System.String.Format(salesVKN + "-IRSALIYE_FISI"),
+                        System.String.Format(salesVKN + "-IRSALIYE_FISI"));
                     }
 
                 if (!string.IsNullOrEmpty(edocument.Data))
@@ -277,7 +274,7 @@ namespace CysaVex
                         }
                     }
 
-                    var filePath = System.IO.Path.Combine(FileName, edocument.Explanation);
+                    var filePath = System.IO.Path.Combine(FileName, edocument.InvoiceId);
 
                     if (FileName.Equals(SavePath))
                         File.WriteAllBytes(FileName, convert);
@@ -296,18 +293,18 @@ namespace CysaVex
             {
                 // The despatch preview likewise always uses the ARSIV suffix and the shared
                 // PdfOutDataPath file.
-                edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
                 FIi8lS1j3, ETTN.ToString(),
                 Server.ApiServer.ApiPath.PdfOutDataPath(),
-                System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"),
-                System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"));
+                System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"),
+                System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"));
 
                 // The open file is released first so the write below can replace it. Close errors
                 // are ignored.
                 try
                 {
-                    if (this.nnCzWJjQL.IsDocumentLoaded)
-                        await this.nnCzWJjQL.CloseDocumentAsync();
+                    if (this.pdfViewer.IsDocumentLoaded)
+                        await this.pdfViewer.CloseDocumentAsync();
                 }
                 catch
                 {
@@ -315,7 +312,7 @@ namespace CysaVex
 
                 System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
 
-                await this.nnCzWJjQL.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+                await this.pdfViewer.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
 
                 LoadingCircleDialog.CloseLoad();
             }
@@ -324,17 +321,17 @@ namespace CysaVex
                 if (!string.IsNullOrEmpty(SavePath))
                     if (IseARsiv)
                     {
-                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
                         FIi8lS1j3, ETTN.ToString(), SavePath,
-                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"),
-                        System.String.Format(VlbBFffEf + "-ARSIV_IRSALIYE_FISI"));
+                        System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"),
+                        System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"));
                     }
                     else
                     {
-                        edocument = this.u2udJRgFh.GetDespatchAdviceA2(
+                        edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
                         FIi8lS1j3, ETTN.ToString(), SavePath,
-                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"),
-                        System.String.Format(VlbBFffEf + "-IRSALIYE_FISI"));
+                        System.String.Format(salesVKN + "-IRSALIYE_FISI"),
+                        System.String.Format(salesVKN + "-IRSALIYE_FISI"));
                     }
 
                 if (!string.IsNullOrEmpty(edocument.Data))
@@ -391,7 +388,7 @@ namespace CysaVex
             // The value from hJ1wmKGJrQ4Z9Afsxxq is fetched only while We9M81Q6t is empty, then
             // reused for every later download.
             if (We9M81Q6t == "")
-                We9M81Q6t = (string)hJ1wmKGJrQ4Z9Afsxxq(u2udJRgFh, UserName, Password, Identifier);
+                We9M81Q6t = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, Identifier);
 
             // If TYPE matches neither of the two compared values, edocument stays null and is
             // passed on as null.
@@ -400,18 +397,18 @@ namespace CysaVex
             if (IseARsiv)
             {
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(u2udJRgFh, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(624));
+                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(624));
 
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(u2udJRgFh, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(576));
+                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(576));
             }
             else
             {
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                    edocument = (InvoiceInfoResult)BfUwVCRq7FCPNM1s5tk(u2udJRgFh, We9M81Q6t, ETTN);
+                    edocument = (InvoiceInfoResult)BfUwVCRq7FCPNM1s5tk(integrationServiceSoapClient, We9M81Q6t, ETTN);
 
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                    edocument = (InvoiceInfoResult)CrWOOuRjwQ4feD3ljKu(u2udJRgFh, We9M81Q6t, ETTN);
+                    edocument = (InvoiceInfoResult)CrWOOuRjwQ4feD3ljKu(integrationServiceSoapClient, We9M81Q6t, ETTN);
             }
 
             // The same bytes are kept raw for one TYPE and decoded to text for the other, so each
@@ -467,7 +464,7 @@ namespace CysaVex
                 return s;
             });
 
-            await ANHWeCF6AAsync(t => this.zUlqeeG5QNcF5IDK9Eo());
+            await ANHWeCF6AAsync(t => this.CreateInvoice());
 
             await UFCw8NJ0zAsync(s =>
             {
@@ -484,7 +481,7 @@ namespace CysaVex
                 return s;
             });
 
-            await ANHWeCF6AAsync(t => this.zI9v5iPeCkJE());
+            await ANHWeCF6AAsync(t => this.FilterFileList());
 
             await UFCw8NJ0zAsync(s =>
             {
@@ -504,25 +501,25 @@ namespace CysaVex
             // Tab 0 uses the incoming grid and m_RawData, tab 1 the outgoing grid and
             // m_AliciRawData. Each list is indexed by grid row, so it must stay in the same order
             // as its grid's rows.
-            if (ugwGJAoWa3.SelectedIndex == 0)
+            if (tabControl.SelectedIndex == 0)
             {
-                if (wOxGU2VTkg.SelectedRows.Count > 0)
-                    textEditorControlEx1.Text = m_RawData[this.wOxGU2VTkg.SelectedRows[0].Index].Value;
+                if (dgvInvoices.SelectedRows.Count > 0)
+                    textEditorControlEx1.Text = m_RawData[this.dgvInvoices.SelectedRows[0].Index].Value;
             }
-            else if (ugwGJAoWa3.SelectedIndex == 1)
+            else if (tabControl.SelectedIndex == 1)
             {
-                if (BOpGkf18We.SelectedRows.Count > 0)
-                    textEditorControlEx1.Text = m_AliciRawData[this.BOpGkf18We.SelectedRows[0].Index].Value;
+                if (dgvArchive.SelectedRows.Count > 0)
+                    textEditorControlEx1.Text = m_AliciRawData[this.dgvArchive.SelectedRows[0].Index].Value;
             }
         }
 
         private async void PreviewButton_Click(object sender, EventArgs e)
         {
-            if (ugwGJAoWa3.SelectedIndex == 0)
+            if (tabControl.SelectedIndex == 0)
             {
-                if (wOxGU2VTkg.SelectedRows.Count > 0)
+                if (dgvInvoices.SelectedRows.Count > 0)
                 {
-                    var GelenFaturalar = this.wOxGU2VTkg.SelectedRows;
+                    var GelenFaturalar = this.dgvInvoices.SelectedRows;
                     foreach (DataGridViewRow faturas in GelenFaturalar)
                     {
                         int EttnUretimYeri = 1;
@@ -535,7 +532,7 @@ namespace CysaVex
                         // throws FormatException.
                         if (string.IsNullOrEmpty(We9M81Q6t))
                         {
-                            if (wOxGU2VTkg.SelectedRows.Count == 1)
+                            if (dgvInvoices.SelectedRows.Count == 1)
                             {
                                 EttnUretimYeri = (int)faturas.Cells[8].Value;
                                 faturaEttn = faturas.Cells[5].Value.ToString().Trim();
@@ -552,15 +549,15 @@ namespace CysaVex
                         {
                             // The viewer is closed synchronously before the fetch, which then
                             // reopens it on the new file.
-                            nnCzWJjQL.CloseDocument();
+                            pdfViewer.CloseDocument();
 
-                            await USNhCM8B3(DocumentDirection.Gelen, DocumentOutputType.Direct, new Guid(faturaEttn), "", m_TmpPath);
+                            await GetInvoiceDocumentAsync(DocumentDirection.Incoming, DocumentOutputType.Html, new Guid(faturaEttn), "", m_TmpPath);
                         }
                         else if ((int)this.nqzHnHbBx == 2)
                         {
                             // Every selected row writes to the same HTML path, so with several
                             // rows only the last one is left displayed.
-                            await USNhCM8B3(DocumentDirection.Gelen, DocumentOutputType.File, new Guid(faturaEttn), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
+                            await GetInvoiceDocumentAsync(DocumentDirection.Incoming, DocumentOutputType.Pdf, new Guid(faturaEttn), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
                             webBrowser1.Navigate(Server.ApiServer.ApiPath.HtmlOutDataPath());
                             LoadingCircleDialog.CloseLoad();
                         }
@@ -574,24 +571,24 @@ namespace CysaVex
                 else
                     return;
             }
-            else if (ugwGJAoWa3.SelectedIndex == 1)
+            else if (tabControl.SelectedIndex == 1)
             {
-                if (BOpGkf18We.SelectedRows.Count > 0)
+                if (dgvArchive.SelectedRows.Count > 0)
                 {
-                    var GidenFaturalar = this.BOpGkf18We.SelectedRows;
+                    var GidenFaturalar = this.dgvArchive.SelectedRows;
                     foreach (DataGridViewRow faturas in GidenFaturalar)
                     {
                         if ((int)this.nqzHnHbBx == 1)
                         {
-                            nnCzWJjQL.CloseDocument();
+                            pdfViewer.CloseDocument();
 
                             // Outgoing rows read the ETTN from cell 5 with no selection-count or
                             // token check.
-                            await USNhCM8B3(DocumentDirection.Giden, DocumentOutputType.Direct, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", m_TmpPath);
+                            await GetInvoiceDocumentAsync(DocumentDirection.Outgoing, DocumentOutputType.Html, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", m_TmpPath);
                         }
                         else if ((int)this.nqzHnHbBx == 2)
                         {
-                            await USNhCM8B3(DocumentDirection.Giden, DocumentOutputType.File, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
+                            await GetInvoiceDocumentAsync(DocumentDirection.Outgoing, DocumentOutputType.Pdf, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
                             webBrowser1.Navigate(Server.ApiServer.ApiPath.HtmlOutDataPath());
                             LoadingCircleDialog.CloseLoad();
                         }
@@ -619,7 +616,7 @@ namespace CysaVex
 
             printer = PrinterName;
 
-            kQ8TiytMA.Print(new PrintingOptions(printer, filepath));
+            printPrinter.Print(new PrintingOptions(printer, filepath));
         }
 
         private void ReservedButton_Click(object sender, EventArgs e)

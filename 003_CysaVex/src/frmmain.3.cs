@@ -7,21 +7,14 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using LoadingIndicator.WinForms;
 using Renvobex.Bellavex.Integration.SydaBex.Api.Api;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Model;
 using Renvobex.Bellavex.Integration.SydaBex.Api.Enum.EArsiv;
-using Renvobex.Bellavex.Integration.SydaBex.Api.Model.Base;
 using Renvobex.Bellavex.Integration.SydaBex.Api.Model.EFatura;
 using Renvobex.Bellavex.SydaBex.Api.Model.EArsiv;
-using Renvobex.Bellavex.SydaBex.Api.Model.EBelge;
-using Renvobex.Bellavex.SydaBex.Api.Model.EFatura;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using NReco.PdfGenerator;
 using PDFtoPrinter;
-using SharpClipboard;
-using CysaVex.Components;
-using CysaVex.FoxitClass;
 using ComboBox = System.Windows.Forms.ComboBox;
-using Globals = CysaVex.FoxitClass.Globals;
 
 namespace CysaVex
 {
@@ -29,7 +22,7 @@ namespace CysaVex
     {
 
         /// <summary>
-        /// Returns true when a usable token ends up in iuX675eOH and false on any failure, since
+        /// Returns true when a usable token ends up in accessToken and false on any failure, since
         /// every exception is swallowed by the catch below.
         /// </summary>
         private async Task<bool> Test()
@@ -40,13 +33,13 @@ namespace CysaVex
                 {
                     var rdr = File.ReadAllText(Application.StartupPath + "/AccessToken.json");
 
-                    iuX675eOH = JsonConvert.DeserializeObject<AccessTokenRes>(rdr);
+                    accessToken = JsonConvert.DeserializeObject<AccessTokenRes>(rdr);
                 }
 
                 // The cached token is reused only when it is present, non-empty and its expiry is
                 // not yet past; an expiry exactly equal to now still counts as valid.
-                if (iuX675eOH != null && !string.IsNullOrEmpty(iuX675eOH.AccessToken)
-                    && !(iuX675eOH.AccessTokenExpiresOn < DateTime.Now))
+                if (accessToken != null && !string.IsNullOrEmpty(accessToken.AccessToken)
+                    && !(accessToken.AccessTokenExpiresOn < DateTime.Now))
                 {
                     return true;
                 }
@@ -54,17 +47,17 @@ namespace CysaVex
                 var _accessTokenReq = new AccessTokenReq()
                 {
                     ClientType = "CLIENT_TYPE",
-                    Email = FIi8lS1j3,
-                    Password = VlbBFffEf,
-                    CustomerIdentity = ckFHqDBh7
+                    Email = apiUserName,
+                    Password = apiPassword,
+                    CustomerIdentity = apiAddress
                 };
-                var sonuc = await LEeoyclCG.GetAccessTokenAsync(_accessTokenReq);
+                var sonuc = await authApi.GetAccessTokenAsync(_accessTokenReq);
 
                 // The fresh result replaces any cached token, so a failed fetch leaves no stale
                 // token in memory.
-                iuX675eOH = sonuc;
+                accessToken = sonuc;
 
-                if (string.IsNullOrWhiteSpace(iuX675eOH.AccessToken))
+                if (string.IsNullOrWhiteSpace(accessToken.AccessToken))
                 {
                     MessageBox.Show("Access Token Alınamadı!");
                     return false;
@@ -73,7 +66,7 @@ namespace CysaVex
                 {
                     // Only a non-blank token is written to disk, so an empty response never
                     // overwrites the cache file.
-                    var d = JsonConvert.SerializeObject(iuX675eOH);
+                    var d = JsonConvert.SerializeObject(accessToken);
                     File.WriteAllText(@Application.StartupPath + "/AccessToken.json", d);
                 }
 
@@ -92,37 +85,37 @@ namespace CysaVex
         private async Task<GetInvoiceListRes> GetInvoiceListAsync(DocumentDirection documentDirection, DateTime _startdate, DateTime _enddate)
         {
             // The result of Test is ignored, so a failed sign-in still reaches the next line and
-            // iuX675eOH may be null there.
+            // accessToken may be null there.
             await Test();
-            TglsT9Ume = new InvoiceApi("https://api.example/", iuX675eOH.AccessToken);
+            invoiceApi = new InvoiceApi(apiBaseUrl, accessToken.AccessToken);
             var getInvoiceListReq = new GetInvoiceListReq
             {
                 DocumentDirection = documentDirection,
                 StartDate = _startdate,
                 EndDate = _enddate,
-                ErpStatus = ErpStatus.TransferedToErp,
-                FilterDateType = FilterDocumentDateType.ErpTransferDate
+                ErpStatus = ErpStatus.Booked,
+                FilterDateType = FilterDocumentDateType.CreateDate
             };
-            var result = await TglsT9Ume.GetInvoiceList(getInvoiceListReq);
+            var result = await invoiceApi.GetInvoiceList(getInvoiceListReq);
             // The client is built per call around the current token and dropped afterwards, so a
             // later call picks up a refreshed token.
-            TglsT9Ume = null;
+            invoiceApi = null;
             return result;
         }
 
         private async Task<GetEArchiveInvoiceListResults> GetArchiveInvoiceListAsync(DateTime _startdate,DateTime _enddate)
         {
             await Test();
-            bdQbMnPUS = new Renvobex.Bellavex.Integration.SydaBex.Api.Api.EArchiveApi("https://api.example/", iuX675eOH.AccessToken);
+            earchiveApi = new Renvobex.Bellavex.Integration.SydaBex.Api.Api.EArchiveApi(apiBaseUrl, accessToken.AccessToken);
             var getInvoiceListReq = new GetEArchiveInvoiceListParams
             {
                 StartDate = _startdate,
                 EndDate = _enddate,
-                FilterDateType = FilterDocumentDateType.ErpTransferDate,
-                EArchiveStatus = EArchiveStatus.TransferedToErp
+                FilterDateType = FilterDocumentDateType.CreateDate,
+                EArchiveStatus = EArchiveStatus.ReportCreated
             };
-            var result = await bdQbMnPUS.GetInvoiceList(getInvoiceListReq);
-            bdQbMnPUS = null;
+            var result = await earchiveApi.GetInvoiceList(getInvoiceListReq);
+            earchiveApi = null;
 
             return result;
         }

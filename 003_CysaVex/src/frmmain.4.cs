@@ -1,8 +1,7 @@
 using Renvobex.Bellavex.Integration.SydaBex.Api.Api;
-using Renvobex.Bellavex.Integration.SydaBex.Api.Client;
 using Renvobex.Bellavex.SydaBex.Api;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Model.EFatura;
 using Renvobex.Bellavex.SydaBex.Api.Model.EArsiv;
-using Renvobex.Bellavex.SydaBex.Utils;
 using Newtonsoft.Json;
 using System;
 using System.IO;
@@ -55,12 +54,12 @@ namespace CysaVex
             byte[] CSMBytes;
             // The token is refreshed before each request, so the API object built below always
             // gets the current access token.
-            await RefreshAccessToken();
+            await Test();
 
             if (IsEarsiv)
             {
-                eArchiveApi = new EArchiveApi("https://api.sysplatform.com", accessTokenRes.AccessToken);
-                var FaturaReq = await eArchiveApi.GetInvoice(new GetEArchiveInvoiceInputs()
+                earchiveApi = new EArchiveApi(apiBaseUrl, accessToken.AccessToken);
+                var FaturaReq = await earchiveApi.GetInvoice(new GetEArchiveInvoiceInputs()
                 {
                     CompressedBinaryData = true,
                     OutputType = documentOutputType,
@@ -78,7 +77,7 @@ namespace CysaVex
             }
             else
             {
-                invoiceApi = new InvoiceApi("https://api.sysplatform.com", accessTokenRes.AccessToken);
+                invoiceApi = new InvoiceApi(apiBaseUrl, accessToken.AccessToken);
                 var FaturaReq = await invoiceApi.GetInvoice(new GetInvoiceReq()
                 {
                     CompressedBinaryData = true,

@@ -31,13 +31,13 @@ public partial class frmmain : Form
             // File.WriteAllBytes then throws ArgumentNullException.
             if (TYPE == "1")
             {
-                _htmlToPdf = await PDFGetFileAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
+                _htmlToPdf = await GetDocumentBytesAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
             }
 
 
             if (TYPE == "2")
             {
-                _htmlToPdf = await PDFGetFileAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
+                _htmlToPdf = await GetDocumentBytesAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
             }
 
 
@@ -76,12 +76,12 @@ public partial class frmmain : Form
             
             if (TYPE == "1")
             {
-                _htmlToPdf = await PDFGetFileAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
+                _htmlToPdf = await GetDocumentBytesAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
             }
 
             if (TYPE == "2")
             {
-                _htmlToPdf = await PDFGetFileAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
+                _htmlToPdf = await GetDocumentBytesAsync(ETTN, documentOutputType, documentDirection, IseARsiv);
             }
 
             if (SavePath != "")

@@ -12,16 +12,16 @@ namespace CysaVex
             {
                 // The busy indicator stays up until the awaited render and the viewer load finish,
                 // because the using block spans the await.
-                using (longOperation.Start(false))
+                using (operation.Start(false))
                 {
-                    var selectedRows = tabpresets.SelectedIndex == 0
-                        ? dgvmain.SelectedRows
-                        : dgvsearch.SelectedRows;
+                    var selectedRows = tabControl.SelectedIndex == 0
+                        ? dgvInvoices.SelectedRows
+                        : dgvArchive.SelectedRows;
                     var documentID = "";
                     var documentFlag = false;
-                    var documentRenderMethod = DocumentDirection.RawWkhtml2x;
+                    var documentRenderMethod = DocumentDirection.Incoming;
 
-                    if (tabpresets.SelectedIndex == 0)
+                    if (tabControl.SelectedIndex == 0)
                     {
                         // Only the first selected row is previewed. With no selection, or an empty
                         // cell, the exception is swallowed below.
@@ -29,33 +29,33 @@ namespace CysaVex
                         // Any value containing "1" sets the flag, so "10" and "1" both count.
                         documentFlag = selectedRows[0].Cells["useprint"].Value.ToString().Contains("1");
                     }
-                    else if (tabpresets.SelectedIndex == 1)
+                    else if (tabControl.SelectedIndex == 1)
                     {
                         documentID = selectedRows[0].Cells["Guid"].Value.ToString();
                         documentFlag = selectedRows[0].Cells["useprintadv"].Value.ToString().Contains("1");
-                        documentRenderMethod = DocumentDirection.Default;
+                        documentRenderMethod = DocumentDirection.Outgoing;
                     }
 
                     if (Document_Generation_Method == "PDFIUM")
                     {
-                        DownloadDocument(sourceHost, sourceUser, sourcePassword, documentID, documentFlag);
+                        DownloadDocument(sourceHost, sourceUser, sourcePassword, documentID, IseARsiv: documentFlag);
                     }
                     else if (Document_Generation_Method == "WKHTML2X")
                     {
-                        await GenerateDocument(documentRenderMethod, DocumentOutputType.Pdf,
+                        await GetInvoiceDocumentAsync(documentRenderMethod, DocumentOutputType.Pdf,
                             new Guid(documentID), "", "", @"\Downloads\", documentFlag);
                     }
 
                     // The path is rebuilt here instead of taken from the fetch or render call, so
                     // it must match the Downloads folder and the id-based file name those calls
                     // write.
-                    currentDocument.Folder = Application.StartupPath + "\\Downloads\\";
-                    currentDocument.FileName = documentID + ".pdf";
+                    sp.ByJRYeieaQ = Application.StartupPath + "\\Downloads\\";
+                    sp.pDpRKyGgTR = documentID + ".pdf";
 
                     // The file is opened only if it exists, so a failed fetch or render, or a
                     // method other than PDFIUM or WKHTML2X, leaves the viewer unchanged.
-                    if (File.Exists(currentDocument.Folder + currentDocument.FileName))
-                        pdfEngine.Open(currentDocument.Folder + currentDocument.FileName);
+                    if (File.Exists(sp.ByJRYeieaQ + sp.pDpRKyGgTR))
+                        pdfViewer.Open(sp.ByJRYeieaQ + sp.pDpRKyGgTR);
                 }
             }
             catch

@@ -1,5 +1,4 @@
 using System;
-using ICSharpCode.TextEditorEx.Document;
 using System.Windows.Forms;
 using PDFtoPrinter;
 using Renvobex.Bellavex.SydaBex.Api;
@@ -16,21 +15,21 @@ namespace CysaVex
 
 			try
 			{ 
-				tabcontrol1.SelectedIndex = 0;
+				tabControl.SelectedIndex = 0;
 				// The tab control is disabled so the user cannot change SelectedIndex mid-run,
 				// which would change the transfer direction.
-				tabcontrol1.Enabled = false;
+				tabControl.Enabled = false;
 				// Selecting all rows makes SelectedRows cover the whole grid, not just the user's
 				// selection.
-				dgvSFiles.SelectAll();
-				var rows = dgvSFiles.SelectedRows;
-				cmdPrintPDF.Enabled = false;
-				cmdPrintPDF.Text = "Wait...";
+				dgvInvoices.SelectAll();
+				var rows = dgvInvoices.SelectedRows;
+				button1.Enabled = false;
+				button1.Text = "Wait...";
 				// Refresh repaints the button straight away, so "Wait..." shows before the first
 				// await.
-				cmdPrintPDF.Refresh();
-				pborder.Maximum = rows.Count;
-				pborder.Value = 0;
+				button1.Refresh();
+				progressBar.Maximum = rows.Count;
+				progressBar.Value = 0;
 
 				foreach (DataGridViewRow r in rows)
 				{
@@ -59,43 +58,43 @@ namespace CysaVex
 					// on 5 March 2022 gives "Fee_05032022".
 					FileType = r.Cells["Comments"].Value.ToString() + "_" + dt.ToString("ddMMyyyy");
 
-					if (rbAll.Checked || rbText.Checked)
+					if (radioButton4.Checked || radioButton5.Checked)
 					{
 						if (storageMode == "FTP")
 						{
-							SaveDocument(storageHost, storageUser, storagePassword, EntryId, FilePath, FileType, "txt", isClosedFund);
+							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "txt", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{
 							// SelectedIndex was set to 0 above and the tab control is disabled, so
 							// every transfer in this loop is an Upload.
-							await TransferDocumentAsync(tabcontrol1.SelectedIndex == 0 ? Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Upload : Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Download, Renvobex.Bellavex.SydaBex.Api.DocumentOutputType.SaveOnly, new Guid(EntryId), FilePath, FileType, "txt", false);
+							await GetInvoiceDocumentAsync(tabControl.SelectedIndex == 0 ? DocumentDirection.Incoming : DocumentDirection.Outgoing, DocumentOutputType.Xml, new Guid(EntryId), FilePath, FileType, "txt", false);
 						}
 					}
 
-					if (rbAll.Checked || rbPdf.Checked)
+					if (radioButton4.Checked || radioButton6.Checked)
 					{
 						if (storageMode == "FTP")
 						{
-							SaveDocument(storageHost, storageUser, storagePassword, EntryId, FilePath, FileType, "pdf", false);
+							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "pdf", false);
 						}
 						else if (storageMode == "SharePoint")
 						{
-							await TransferDocumentAsync(tabcontrol1.SelectedIndex == 0 ? Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Upload : Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Download, Renvobex.Bellavex.SydaBex.Api.DocumentOutputType.ReportAndSave, new Guid(EntryId), FilePath, FileType, "pdf", isClosedFund);
+							await GetInvoiceDocumentAsync(tabControl.SelectedIndex == 0 ? DocumentDirection.Incoming : DocumentDirection.Outgoing, DocumentOutputType.Pdf, new Guid(EntryId), FilePath, FileType, "pdf", isClosedFund);
 						}
 					}
 
-					pborder.Value = pborder.Value + 1;
+					progressBar.Value = progressBar.Value + 1;
 				}
 
-				tabcontrol1.SelectedIndex = 1;
-				dgvGenerate.SelectAll();
-				rows = dgvGenerate.SelectedRows;
-				cmdPrintPDF.Text = "Wait...";
-				cmdPrintPDF.Refresh();
+				tabControl.SelectedIndex = 1;
+				dgvArchive.SelectAll();
+				rows = dgvArchive.SelectedRows;
+				button1.Text = "Wait...";
+				button1.Refresh();
 				// Value is reset to 0 before the new Maximum is applied.
-				pborder.Value = 0;
-				pborder.Maximum = rows.Count;
+				progressBar.Value = 0;
+				progressBar.Maximum = rows.Count;
 
 				foreach (DataGridViewRow r in rows)
 				{
@@ -118,33 +117,33 @@ namespace CysaVex
 					FilePath = y + "/" + m + "/Contributions";
 					FileType = r.Cells["SchemeType"].Value.ToString() + "_" + dt.ToString("ddMMyyyy");
 
-					if (rbAll.Checked || rbText.Checked)
+					if (radioButton4.Checked || radioButton5.Checked)
 					{
 						if (storageMode == "FTP")
 						{
-							SaveDocument(storageHost, storageUser, storagePassword, EntryId, FilePath, FileType, "txt", isClosedFund);
+							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "txt", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{
 							// SelectedIndex was set to 1 before this loop, so every transfer here
 							// is a Download.
-							await TransferDocumentAsync(tabcontrol1.SelectedIndex == 0 ? Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Upload : Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Download, Renvobex.Bellavex.SydaBex.Api.DocumentOutputType.SaveOnly, new Guid(EntryId), FilePath, FileType, "txt", isClosedFund);
+							await GetInvoiceDocumentAsync(tabControl.SelectedIndex == 0 ? DocumentDirection.Incoming : DocumentDirection.Outgoing, DocumentOutputType.Xml, new Guid(EntryId), FilePath, FileType, "txt", isClosedFund);
 						}
 					}
 
-					if (rbAll.Checked || rbPdf.Checked)
+					if (radioButton4.Checked || radioButton6.Checked)
 					{
 						if (storageMode == "FTP")
 						{
-							SaveDocument(storageHost, storageUser, storagePassword, EntryId, FilePath, FileType, "pdf", isClosedFund);
+							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "pdf", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{
-							await TransferDocumentAsync(tabcontrol1.SelectedIndex == 0 ? Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Upload : Renvobex.Bellavex.SydaBex.Api.DocumentDirection.Download, Renvobex.Bellavex.SydaBex.Api.DocumentOutputType.ReportAndSave, new Guid(EntryId), FilePath, FileType, "pdf", isClosedFund);
+							await GetInvoiceDocumentAsync(tabControl.SelectedIndex == 0 ? DocumentDirection.Incoming : DocumentDirection.Outgoing, DocumentOutputType.Pdf, new Guid(EntryId), FilePath, FileType, "pdf", isClosedFund);
 						}
 					}
 
-					pborder.Value = pborder.Value + 1;
+					progressBar.Value = progressBar.Value + 1;
 				}
 			}
 			catch (Exception g_)
@@ -153,9 +152,9 @@ namespace CysaVex
 			finally
 			{
 				// This restores the button and tabs whether the run finished or threw.
-				cmdPrintPDF.Enabled = true;
-				cmdPrintPDF.Text = "Print";
-				tabcontrol1.Enabled = true;
+				button1.Enabled = true;
+				button1.Text = "Print";
+				tabControl.Enabled = true;
 			}
 		}
     }

@@ -8,15 +8,13 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using PDFtoPrinter;
 using Foxit.PDF.Viewer;
-using Renvobex.Bellavex.Integration.SydaBex.Domain;
-using Renvobex.Bellavex.Integration.SydaBex.Domain.Integration.V1.Login.LoginParameters;
 using Renvobex.Bellavex.Integration.SydaBex.Api.Api;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Model;
 using Newtonsoft.Json;
 using Renvobex.Bellavex.Integration.SydaBex.Api.Model.EFatura;
 using LoadingIndicator.WinForms;
 using CysaVex.ALLEVEX;
 using Renvobex.Bellavex.SydaBex.Api.Model.EArsiv;
-using Renvobex.Bellavex.Integration.SydaBex.Api.Model.EArchiveInvoice;
 
 namespace CysaVex
 {
@@ -121,11 +119,11 @@ namespace CysaVex
             psparam = new Dictionary<string, string>();
             invoiceListIntegratorTable = new DataTable();
             invoiceListArchiveTable = new DataTable();
-            authApi = new AuthApi("https://einvoice-api.example/");
+            authApi = new AuthApi(apiBaseUrl);
             integrationServiceSoapClient = new IntegrationServiceSoapClient();
             mikroOid = "";
             DXmqaRGE6CydID3NVIn(this);
-            YQxL19GEM();
+            LoadSettings();
             wBE2m9GNOMivoyeHObj(toolStrip, false);
             operation = new LongOperation((Control)NORDiHGjBI3OC4lMuXT(splitContainer));
             fdate.İlkAcilis = true;
@@ -239,14 +237,14 @@ namespace CysaVex
                 // fdate. Example: a current date of the 20th gives the 10th through the 20th.
                 _startdate = fdate.şuanTarih.AddDays(-10);
                 _enddate = fdate.şuanTarih;
-                var invoiceList = await GetInvoiceListAsync(DocumentDirection.SENT, _startdate, _enddate);
+                var invoiceList = await GetInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
             }
             if (Krdb6NGrrMkC1Hsw3Up(dgvInvoices))
             {
                 DateTime _startdate, _enddate;
                 _startdate = fdate.şuanTarih.AddDays(-10);
                 _enddate = fdate.şuanTarih;
-                var earchiveList = await GetEArchiveInvoiceListAsync(DocumentDirection.SENT, _startdate, _enddate);
+                var earchiveList = await GetEArchiveInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
             }
             // This runs after both fetches and reads the token obtained by LoginAsync, so it
             // expects a login to have happened during one of the calls above.
@@ -328,64 +326,31 @@ namespace CysaVex
 
         #region Functions
         /// <summary>
-        /// A response code of 1 is treated as success. Both API clients are then built from the
-        /// same access token; on any other code the message is shown, false is returned, and the
-        /// clients keep their previous values.
+        /// A successful sign-in builds both API clients from the same access token; otherwise the
+        /// service's message is shown, false is returned, and the clients keep their previous values.
         /// </summary>
         private async Task<bool> LoginAsync()
         {
-            var loginReq = new LoginReq()
+            var res = await authApi.GetAccessTokenAsync(new AccessTokenReq()
             {
-                EFaturaUserInfo = new EFaturaUserInfo()
-                {
-                    Password = sp.pDpRKyGgTR,
-                    UserName = sp.ByJRYeieaQ
-                }
-
-            };
-            var res = await authApi.GetAccessToken(loginReq);
-            // Equals is used because Code is compared as an object value here, not through an
-            // operator overload.
-            if (res.Code.Equals(1))
+                Email = apiUserName,
+                Password = apiPassword,
+                ClientType = "CLIENT_TYPE",
+                CustomerIdentity = apiAddress
+            });
+            if (res.IsSuccessed)
             {
-                var loginres = JsonConvert.DeserializeObject<AccessTokenRes>(res.Result);
-                invoiceApi = new InvoiceApi(loginres.Data.AccessToken);
-                earchiveApi = new EArchiveApi(loginres.Data.AccessToken);
-                accessToken = loginres;
+                invoiceApi = new InvoiceApi(apiBaseUrl, res.AccessToken);
+                earchiveApi = new EArchiveApi(apiBaseUrl, res.AccessToken);
+                accessToken = res;
                 return true;
             }
             else
             {
-                MessageBox.Show(res.Message);
+                MessageBox.Show(res.Result);
                 return false;
             }
         }
-        private async Task<GetInvoiceListRes> GetInvoiceListAsync(DocumentDirection documentDirection, DateTime _startdate, DateTime _enddate)
-        {
-            GetInvoiceListRes invoiceList;
-            // A login is attempted only while invoiceApi is null; an existing client is reused
-            // with its earlier token.
-            if (invoiceApi is null)
-            {
-                await LoginAsync().ConfigureAwait(false);
-            }
-            invoiceList = await invoiceApi.GetInvoiceList(new GetInvoiceListReq()
-            {
-                GetInvoiceListCommand = new GetInvoiceListCommand()
-                {
-                    DocumentDirection = documentDirection,
-                    TimeZone = "UTC+03:00",
-                    CreateStartDate = _startdate,
-                    CreateEndDate = _enddate,
-                    Lines = 20,
-                    Page = 1,
-                    ManagementListSchemaId = ManagementListSchemaId.INVOICE
-                }
-            }).ConfigureAwait(false);
-
-            return invoiceList;
-        }
-
         private async Task<GetEArchiveInvoiceListResults> GetEArchiveInvoiceListAsync(DocumentDirection documentDirection, DateTime _startdate, DateTime _enddate)
         {
             // This checks earchiveApi, which LoginAsync creates together with invoiceApi, so a
@@ -394,64 +359,24 @@ namespace CysaVex
             {
                 await LoginAsync().ConfigureAwait(false);
             }
-            var earchivesList = await earchiveApi.GetInvoiceListAsync(new GetInvoiceListRequest()
+            var earchivesList = await earchiveApi.GetInvoiceList(new GetEArchiveInvoiceListParams()
             {
-                CompanyCode = sp.pDpRKyGgTR,
-                CreateStartDate = _startdate.ToString("dd.MM.yyyy"),
-                CreateEndDate = _enddate.ToString("dd.MM.yyyy"),
-                ResultsCountInPage = 100,
-                PageNumber = 0
+                StartDate = _startdate,
+                EndDate = _enddate,
+                FilterDateType = FilterDocumentDateType.CreateDate
             }).ConfigureAwait(false);
             return earchivesList;
         }
 
         /// <summary>
-        /// IsEarsiv selects the service: false uses the e-invoice output endpoint, true the
-        /// e-archive document endpoint. Both paths need the matching client to exist already, as
-        /// this method does not log in.
+        /// IsEarsiv selects the service: false uses the e-invoice endpoint, true the e-archive
+        /// document endpoint.
         /// </summary>
         private async Task<byte[]> GetDocumentBytesAsync(Guid guid, DocumentOutputType documentOutputType, DocumentDirection documentDirection, bool IsEarsiv)
         {
-            if (!IsEarsiv)
-            {
-                GetOutputDocumentReq getOutputDocumentReq = new GetOutputDocumentReq()
-                {
-                    GetOutputDocumentCommand = new GetOutputDocumentCommand()
-                    {
-                        DocumentDirection = documentDirection,
-                        DocumentOutputType = documentOutputType,
-                        InvoiceId = guid
-                    }
-                };
-                var invoicePdfFile = await invoiceApi.GetOutputDocuments(getOutputDocumentReq).ConfigureAwait(false);
-                // On a failed e-invoice request the method returns default, which is null for
-                // byte[], so callers must handle a null result.
-                if (invoicePdfFile.IsSuccess == true)
-                {
-                    return invoicePdfFile.ContentBytes;
-                }
-                else
-                {
-                    return default;
-
-                }
-            }
-            else
-            {
-                EArchiveInvoiceBase out_Document;
-                EArchiveErrorModel eArchiveIntegratorErrorModel;
-                bool response = await earchiveApi.GetDocumentsV2Async(
-                out out_Document,
-                out eArchiveIntegratorErrorModel,
-                new GetDocumentsRequest()
-                {
-                    ReadIncoming = false,
-                    ReadOutgoing = true,
-                    IncludePdf = true,
-                    DocumentId = guid.ToString()
-                }).ConfigureAwait(false);
-                return out_Document.BinaryData;
-            }
+            // The REST clients of this form are used through FaturaXMLBytesOlustur, which signs in
+            // and unpacks the compressed document.
+            return await FaturaXMLBytesOlustur(IsEarsiv, documentOutputType, guid, documentDirection).ConfigureAwait(false);
         }
         #endregion
     }

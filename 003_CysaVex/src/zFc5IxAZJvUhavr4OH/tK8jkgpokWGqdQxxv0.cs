@@ -1,14 +1,14 @@
 namespace zFc5IxAZJvUhavr4OH
 {
     /// <summary>
-    /// The lookup of the program's hidden strings under the name the SOAP data classes call. It
-    /// stands in for the hidden text with a placeholder made from the id alone.
+    /// The lookup of the program's hidden strings under the name the SOAP data classes call; it
+    /// hands on to frmmain.GetString.
     /// </summary>
     internal static class tK8jkgpokWGqdQxxv0
     {
         internal static string MtkwZr7qwb(int id)
         {
-            return "#" + id;
+            return CysaVex.frmmain.GetString(id);
         }
     }
 }

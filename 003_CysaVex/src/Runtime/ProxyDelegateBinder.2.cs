@@ -1,0 +1,12 @@
+namespace CysaVex.Runtime
+{
+    internal partial class ProxyDelegateBinder
+    {
+        /// <summary>
+        /// The constructor's call on the new instance; the base object needs nothing more.
+        /// </summary>
+        internal static void jiBZ0bDG7fYvNcaHOe3(object o)
+        {
+        }
+    }
+}

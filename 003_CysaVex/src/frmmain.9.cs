@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using File = System.IO.File;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using CysaVex.ALLEVEX;
+using ED32IiU9CyPQHGrTa5;
+using Foxit.PDF.Viewer;
+using Renvobex.Bellavex.Integration.SydaBex.Api.Model;
+using Server.ApiServer;
+
+namespace CysaVex
+{
+    public partial class frmmain : Form
+    {
+        #region Fields
+
+        /// <summary>The REST service's base address, from App.config.</summary>
+        private static readonly string apiBaseUrl = ConfigurationManager.AppSettings["ApiBaseUrl"];
+
+        // The settings read at the start (LoadSettings) and edited in frmSettings.
+        private string settingType = "";
+        private string settingApiAuthorization = "";
+        private string settingDynamicLink = "";
+        private string settingJournalPrefixUrl = "";
+        private string Document_Generation_Method = "";
+        private string storageMode = "";
+
+        // The REST service's credentials: user (e-mail), password and customer identity.
+        private string apiUserName = "";
+        private string apiPassword = "";
+        private string apiAddress = "";
+
+        // The SOAP integration service's credentials: user name, password and corporate code.
+        private string sourceHost = "";
+        private string sourceUser = "";
+        private string sourcePassword = "";
+
+        /// <summary>The ticket of the SOAP service that the document fetches send.</summary>
+        private string FIi8lS1j3 = "";
+
+        /// <summary>The ticket that DownloadDocument keeps; while it is set the fetches take the callback form.</summary>
+        private string We9M81Q6t = "";
+
+        /// <summary>The preview mode: 1 shows the PDF in the viewer, 2 the HTML in the web browser.</summary>
+        private int nqzHnHbBx = 1;
+
+        private List<KeyValuePair<string, string>> m_RawData = new List<KeyValuePair<string, string>>();
+        private List<KeyValuePair<string, string>> m_AliciRawData = new List<KeyValuePair<string, string>>();
+        private System.Windows.Forms.Timer m_ErrorTimer = new System.Windows.Forms.Timer();
+        private string m_CurrentProcessDocument = "";
+        private string m_TmpPath = Path.Combine(Application.StartupPath, "Temp");
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Signs in to the SOAP service with its credentials the first time a document is fetched.
+        /// </summary>
+        private void CYIYjdHor()
+        {
+            if (FIi8lS1j3 == "")
+                FIi8lS1j3 = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, sourceHost, sourceUser, sourcePassword);
+        }
+
+        /// <summary>
+        /// Writes the document in a TYPE other than XML (HTML, PDF, or the UBL text for any other),
+        /// fetched through the REST service: to the shared preview file of its format when SavePath
+        /// is empty, else to SavePath and the suffix, with TYPE as the extension.
+        /// </summary>
+        private async Task CTCmlzSIK(DocumentDirection documentDirection, DocumentOutputType documentOutputType, Guid ETTN, string SavePath, string suffix, string TYPE, bool IseARsiv)
+        {
+            string type = TYPE.ToUpperInvariant();
+            var outputType = type == "HTML" ? DocumentOutputType.Html : type == "PDF" ? DocumentOutputType.Pdf : DocumentOutputType.Xml;
+            byte[] data = await GetDocumentBytesAsync(ETTN, outputType, documentDirection, IseARsiv);
+            string path = SavePath != "" ? SavePath + suffix + "." + TYPE.ToLowerInvariant()
+                : outputType == DocumentOutputType.Html ? ApiPath.HtmlOutDataPath() : ApiPath.PdfOutDataPath();
+            File.WriteAllBytes(path, data);
+        }
+
+        /// <summary>Closes the document the viewer shows before new lists are loaded.</summary>
+        private void ResetView()
+        {
+            pdfViewer.CloseDocument();
+        }
+
+        /// <summary>
+        /// Fills the incoming table from the SOAP service's incoming invoices issued in the range.
+        /// </summary>
+        private void LoadIncomingDocuments(string CorporateCode, string UserName, string Password, DateTime StartDate, DateTime EndDate)
+        {
+            string ticket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, CorporateCode);
+            AddDocumentRows(invoiceListIntegratorTable, integrationServiceSoapClient.GetIncomingInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
+        }
+
+        /// <summary>
+        /// Fills the outgoing table from the SOAP service's sent invoices issued in the range.
+        /// </summary>
+        private void LoadOutgoingDocuments(string CorporateCode, string UserName, string Password, DateTime StartDate, DateTime EndDate)
+        {
+            string ticket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, CorporateCode);
+            AddDocumentRows(invoiceListArchiveTable, integrationServiceSoapClient.GetAvailableSentInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
+        }
+
+        /// <summary>Adds a row for each invoice of the pack, in the columns CreateInvoice made.</summary>
+        private static void AddDocumentRows(DataTable table, InvoicePackResult pack)
+        {
+            foreach (var invoice in pack.Invoices ?? new InvoiceInfoResult[0])
+            {
+                var row = table.NewRow();
+                row[GetString(426)] = invoice.UUID;
+                row[GetString(438)] = invoice.InvoiceId;
+                row[GetString(458)] = invoice.Issuedate;
+                row[GetString(472)] = invoice.Profileid;
+                row[GetString(496)] = invoice.Partyname;
+                row[GetString(510)] = invoice.Direction == Direction.Incoming ? invoice.Sendertaxid : invoice.Receivertaxid;
+                row[GetString(520)] = invoice.StatusDescription;
+                row[GetString(536)] = invoice.Payableamount;
+                table.Rows.Add(row);
+            }
+        }
+
+        #endregion
+
+        #region Hidden strings
+
+        /// <summary>
+        /// The lookup of the program's hidden strings. It stands in for the hidden text with a
+        /// placeholder made from the id alone: GetString(426) gives "#426".
+        /// </summary>
+        internal static string GetString(int id)
+        {
+            return "#" + id;
+        }
+
+        private static string is3885Gu7ReLW8Hy7Ii(int id)
+        {
+            return GetString(id);
+        }
+
+        #endregion
+
+        #region Framework calls
+
+        private static string MYJNHIGYt2pteETP2sW(string a, string b) => string.Concat(a, b);
+        private static string BR3JwEG592gmBTGkLNv(string a, string b, string c, string d) => string.Concat(a, b, c, d);
+        private static string kvZEAmGXS6rCJRRI5Qk() => Application.StartupPath;
+        private static bool sjFfdBGagmeWeYBJvV8(string path) => File.Exists(path);
+        private static bool BHTNOaGMbSbwMbleJQ3(string path) => Directory.Exists(path);
+        private static void bJIC5qGwab9uVwda5UY(string path) => Directory.CreateDirectory(path);
+        private static object Oe8Sy5GOJW5Pr1EukAx(object path, string pattern) => Directory.GetFiles((string)path, pattern);
+        private static void hYeRhmG1itfBjZ8hH9d(vha4umw9oxq4LvnTkR o, string path) => o.SetFile(path);
+        private static void khyDuuG6morrwNF84l0(PdfViewer o, string path) => o.Open(path);
+        private static void DXmqaRGE6CydID3NVIn(Control o) => o.CreateControl();
+        private static void wBE2m9GNOMivoyeHObj(Control o, bool visible) => o.Visible = visible;
+        private static bool Krdb6NGrrMkC1Hsw3Up(Control o) => o.Visible;
+        private static void a0BVWnGvGiCnuGuD7Cq(ToolStripItem o, bool visible) => o.Visible = visible;
+        private static void YDyaBIG0pfBRDghNP9f(SplitContainer o, bool collapsed) => o.Panel1Collapsed = collapsed;
+        private static object NORDiHGjBI3OC4lMuXT(SplitContainer o) => o.Panel1;
+        private static object vVyKJkGI45ssNjCF0Wg(Control o) => o.Text;
+        private static bool xtpuAjGpDXQQiEivQYS(object text) => string.IsNullOrEmpty((string)text);
+        private static object wRpitEGTJCwLPQAxBcu(ListBox o) => o.SelectedItem;
+        private static object b8vGUgGg11lW5aGHUGS(ListBox o) => o.Items;
+        private static void V2nQ8UGAbRjUlGU0iRn(ListBox o) => o.BeginUpdate();
+        private static void zTykxvGKvIOYM9iG5iQ(ListBox o) => o.EndUpdate();
+        private static void ztyKAOGqjhxPSKt11hN(object items) => ((ListBox.ObjectCollection)items).Clear();
+        private static void cuToHxGlRapIsOd6HWk(object items, object[] values) => ((ListBox.ObjectCollection)items).AddRange(values);
+        private static void YFUigTGmT13BdaQvQ82(object items, object value) => ((ListBox.ObjectCollection)items).Add(value);
+        private static bool ARcv07GFoNwiZC3nUQO(string file, object text) => file.Contains((string)text);
+        private static object mArQ6VGPT4kplLsuVil(string s, string oldValue, string newValue) => s.Replace(oldValue, newValue);
+        private static object hinC5mGS24oReOBJnRL(object s, string pattern, string replacement, RegexOptions options) => Regex.Replace((string)s, pattern, replacement, options);
+        private static DialogResult XymVNLGd7400yIYlstE(CommonDialog o) => o.ShowDialog();
+        private static object k36hvbG4x35mxtAqXck(FolderBrowserDialog o) => o.SelectedPath;
+        private static int xmkJ1IGk3Zgdt57JCcg(TabControl o) => o.SelectedIndex;
+        private static object lu0ye5Goo4oWMbtqGGR(DataTable o) => o.DefaultView;
+        private static object yAM8JJGVMEum26D7A4Y(object text, DataView view) => RowFilterBuilder.BuildMultiColumnFilter((string)text, view);
+        private static void wvwuZmGHRSGbWbJ9AW8(DataView o, string filter) => o.RowFilter = filter;
+        private static void uG9T2HGW8by1f8uBNDx(DataGridView o, DataView source) => o.DataSource = source;
+        private static object LCpCtQGyCWxsKGHauUQ(AccessTokenRes o) => o.AccessToken;
+        private static object DlwigqGgEkgafX054CJ(IntegrationServiceSoapClient o, object ticket) => o.GetEInvoiceCustomerFullList((string)ticket).ServiceResult.ToString();
+        private static object hJ1wmKGJrQ4Z9Afsxxq(IntegrationServiceSoapClient o, string UserName, string Password, string Identifier) => o.GetFormsAuthenticationTicket(Identifier, UserName, Password);
+        private static object BfUwVCRq7FCPNM1s5tk(IntegrationServiceSoapClient o, string ticket, string uuid) => o.GetInvoiceXML(ticket, uuid);
+        private static object CrWOOuRjwQ4feD3ljKu(IntegrationServiceSoapClient o, string ticket, string uuid) => o.GetInvoicePDF(ticket, uuid);
+        private static object Ypfgk1Ryvr6iu8gNvd1(IntegrationServiceSoapClient o, string ticket, string value, string valueType, string fileType) => o.GetEArchiveInvoice(ticket, value, valueType, fileType);
+        private static object WEVg6NRvGnf3xcCwDwW(InvoiceInfoResult o) => o.ReturnValue;
+        private static object yAhQ9TR1EeY5EaMAW7V() => Encoding.UTF8;
+        private static void WbDCocR61EZ6WoOo0tp() => GC.Collect();
+        private static void phjvlDhWEK(System.Windows.Forms.Timer o, string value) => o.Tag = value;
+        private static Task UFCw8NJ0zAsync(Func<object, object> f) => Task.Factory.StartNew(f, null, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
+        private static Task ANHWeCF6AAsync(Action<object> a) => Task.Factory.StartNew(a, null, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
+
+        #endregion
+    }
+}
