@@ -30,6 +30,14 @@ namespace CysaVex
             settingApiAuthorization = iniFile.Read("Settings", "ApiAuthorization");
             settingDynamicLink = iniFile.Read("Settings", "DynamicLink");
             settingJournalPrefixUrl = iniFile.Read("Settings", "JournalPrefixUrl");
+            Document_Generation_Method = iniFile.Read("Settings", "DocumentGenerationMethod");
+            storageMode = iniFile.Read("Settings", "StorageMode");
+            apiUserName = iniFile.Read("Settings", "ApiUserName");
+            apiPassword = iniFile.Read("Settings", "ApiPassword");
+            apiAddress = iniFile.Read("Settings", "ApiIdentifier");
+            sourceHost = iniFile.Read("Settings", "SoapUserName");
+            sourceUser = iniFile.Read("Settings", "SoapPassword");
+            sourcePassword = iniFile.Read("Settings", "SoapIdentifier");
 
             // The three values are joined into one string, so the menu is hidden only when every
             // one of them is empty. A single saved value keeps it visible.
