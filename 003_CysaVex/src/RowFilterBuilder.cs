@@ -47,21 +47,18 @@ public static class RowFilterBuilder
         {
             if (s != 0)
             {
-                filterStr += "";
+                filterStr += " AND ";
             }
-            filterStr += "(";
+            filterStr += "(false";
             string value = values[s];
-            // With no columns, each term still yields an empty group "(  ) ".
+            // A row passes a group when the term is found in one of its columns, read as text. With
+            // no columns, each term still yields a group, "(false) ", that no row passes.
             for (int coloumnNumber = 0; coloumnNumber < coloumnsString.Length; coloumnNumber++)
             {
                 string collonmName = coloumnsString[coloumnNumber];
-                if (coloumnNumber != 0)
-                {
-                    filterStr += ",";
-                }
-                filterStr = filterStr + "" + collonmName + "\'" + value + "\' in ( ";
+                filterStr = filterStr + " OR Convert([" + collonmName + "], 'System.String') LIKE '%" + value + "%'";
             }
-            filterStr += " ) ";
+            filterStr += ") ";
         }
         return filterStr;
     }

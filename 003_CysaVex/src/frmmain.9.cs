@@ -156,7 +156,11 @@ namespace CysaVex
         private static bool sjFfdBGagmeWeYBJvV8(string path) => File.Exists(path);
         private static bool BHTNOaGMbSbwMbleJQ3(string path) => Directory.Exists(path);
         private static void bJIC5qGwab9uVwda5UY(string path) => Directory.CreateDirectory(path);
-        private static object Oe8Sy5GOJW5Pr1EukAx(object path, string pattern) => Directory.GetFiles((string)path, pattern);
+        /// <summary>
+        /// The folder's files whose names match a "*.ext" pattern. The match ignores case, as Windows
+        /// does, also where the file system does not.
+        /// </summary>
+        private static object Oe8Sy5GOJW5Pr1EukAx(object path, string pattern) => Directory.GetFiles((string)path).Where(f => f.EndsWith(pattern.TrimStart('*'), StringComparison.OrdinalIgnoreCase)).ToArray();
         private static void hYeRhmG1itfBjZ8hH9d(vha4umw9oxq4LvnTkR o, string path) => o.SetFile(path);
         private static void khyDuuG6morrwNF84l0(PdfViewer o, string path) => o.Open(path);
         private static void DXmqaRGE6CydID3NVIn(Control o) => o.CreateControl();

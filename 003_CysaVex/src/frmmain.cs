@@ -301,22 +301,22 @@ namespace CysaVex
             }
             lastPath = (string)k36hvbG4x35mxtAqXck(folderBrowserDialog);
             ztyKAOGqjhxPSKt11hN(b8vGUgGg11lW5aGHUGS(lstFiles));
-            listarchiveft = (string[])Oe8Sy5GOJW5Pr1EukAx(k36hvbG4x35mxtAqXck(folderBrowserDialog), "\r\n");
+            listarchiveft = (string[])Oe8Sy5GOJW5Pr1EukAx(k36hvbG4x35mxtAqXck(folderBrowserDialog), "*.pdf");
             j = 0;
             while (j < listarchiveft.Length)
             {
                 // The folder prefix and the ".pdf" extension are removed, with the extension
-                // matched case-insensitively, and the leading backslash goes next. Example:
+                // matched case-insensitively, and the leading separator goes next. Example:
                 // "C:\inv\A1.PDF" with lastPath "C:\inv" shows as "A1".
                 filePath = (string)hinC5mGS24oReOBJnRL(mArQ6VGPT4kplLsuVil(listarchiveft[j], lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
-                filePath = (string)mArQ6VGPT4kplLsuVil(filePath, "\\", "");
+                filePath = (string)mArQ6VGPT4kplLsuVil(filePath, System.IO.Path.DirectorySeparatorChar.ToString(), "");
                 YFUigTGmT13BdaQvQ82(b8vGUgGg11lW5aGHUGS(lstFiles), filePath);
                 YDyaBIG0pfBRDghNP9f(splitContainer, false);
                 wBE2m9GNOMivoyeHObj(dgvInvoices, false);
                 wBE2m9GNOMivoyeHObj(lstFiles, true);
-                // listarchiveft is overwritten in place with the same path and extension removal,
-                // and this array is what FilterFileList later filters.
-                listarchiveft[j] = (string)hinC5mGS24oReOBJnRL(mArQ6VGPT4kplLsuVil(listarchiveft[j], lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
+                // listarchiveft is overwritten in place with the entry as shown, and this array is
+                // what FilterFileList later filters.
+                listarchiveft[j] = filePath;
                 j++;
             }
         }

@@ -24,10 +24,14 @@ namespace CysaVex.Tests
         public frmmain Form { get; private set; }
         public Exception Failure { get; private set; }
 
+        /// <summary>The exceptions that reached the form's thread from its handlers.</summary>
+        public readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
+
         public FormHost(params string[] args)
         {
             thread = new Thread(() =>
             {
+                Application.ThreadException += (s, e) => Errors.Add(e.Exception);
                 try { Program.GetType("CysaVex.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args }); }
                 catch (Exception ex) { Failure = ex; }
             });
@@ -62,6 +66,32 @@ namespace CysaVex.Tests
         public T Field<T>(string name)
         {
             return Get(() => (T)typeof(frmmain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
+        }
+
+        /// <summary>Clicks a button of the tool strip without waiting, for a handler that opens a dialog.</summary>
+        public void Click(string button)
+        {
+            Do(() => Form.BeginInvoke(new Action(() => Form.Controls.OfType<ToolStrip>().Single().Items[button].PerformClick())));
+        }
+
+        /// <summary>Waits for the open form with this caption and runs the action on it.</summary>
+        public void Answer(string caption, Action<Form> action)
+        {
+            Form dialog = null;
+            if (!WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == caption)) != null))
+                throw new InvalidOperationException("No form " + caption + " opened");
+            Do(() => action(dialog));
+        }
+
+        /// <summary>Answers the open folder dialog with a folder, or cancels it when the folder is null.</summary>
+        public void AnswerFolderDialog(string folder)
+        {
+            Answer("Browse For Folder", dialog =>
+            {
+                if (folder != null)
+                    ((FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).SelectedPath = folder;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == (folder == null ? "Cancel" : "OK")).PerformClick();
+            });
         }
 
         /// <summary>Waits on the test thread, letting the form work, until the condition holds.</summary>

@@ -13,10 +13,8 @@ namespace CysaVex.Tests
         /// <summary>Clicks Settings, waits for the dialog and runs the action on it (on the form's thread).</summary>
         static void WithSettingsDialog(FormHost host, System.Action<frmSettings> action)
         {
-            host.Do(() => host.Form.BeginInvoke(new System.Action(() => host.Get(() => host.Form.Controls.OfType<ToolStrip>().Single().Items["toolStripButton5"]).PerformClick())));
-            frmSettings dialog = null;
-            Assert.True(host.WaitFor(() => (dialog = Application.OpenForms.OfType<frmSettings>().FirstOrDefault()) != null));
-            host.Do(() => action(dialog));
+            host.Click("toolStripButton5");
+            host.Answer("Settings", dialog => action((frmSettings)dialog));
             Assert.True(host.WaitFor(() => !Application.OpenForms.OfType<frmSettings>().Any()));
         }
 
