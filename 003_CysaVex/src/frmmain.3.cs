@@ -59,7 +59,7 @@ namespace CysaVex
 
                 if (string.IsNullOrWhiteSpace(accessToken.AccessToken))
                 {
-                    MessageBox.Show("Access Token Alınamadı!");
+                    MessageBox.Show("Access Token Alınamadı!\n" + accessToken.Result);
                     return false;
                 }
                 else

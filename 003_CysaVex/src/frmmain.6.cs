@@ -7,13 +7,13 @@ namespace CysaVex
         /// <summary>
         /// Fills invoiceListIntegratorTable and invoiceListArchiveTable for a date range chosen in fdate, binds
         /// them to the grids and updates the status line and tab captions. Returns without touching
-        /// the grids if settingType matches neither GetString(4328) nor GetString(4338) or the dialog
-        /// is not confirmed, but the tables have already been emptied by then.
+        /// the grids or the tables if settingType matches neither GetString(4328) nor
+        /// GetString(4338) or the dialog is not confirmed.
         /// </summary>
         private async void CreateInvoice()
         {
-            // The schema is built only on the first call; later calls keep the columns and just
-            // drop the old rows. Rows are later filled by column name, so the names here must
+            // The schema is built only on the first call; later calls keep the columns, and drop
+            // the old rows once the dialog is confirmed. Rows are later filled by column name, so the names here must
             // match the GetString ids used when filling rows.
             if (invoiceListIntegratorTable.Columns.Count == 0)
             {
@@ -28,10 +28,6 @@ namespace CysaVex
                 // assignment and a value that cannot be converted makes Rows.Add fail.
                 invoiceListIntegratorTable.Columns.Add(GetString(536), typeof(float));
             }
-            else
-            {
-                invoiceListIntegratorTable.Rows.Clear();
-            }
 
             if (invoiceListArchiveTable.Columns.Count == 0)
             {
@@ -43,10 +39,6 @@ namespace CysaVex
                 invoiceListArchiveTable.Columns.Add(GetString(510), typeof(string));
                 invoiceListArchiveTable.Columns.Add(GetString(520), typeof(string));
                 invoiceListArchiveTable.Columns.Add(GetString(536), typeof(float));
-            }
-            else
-            {
-                invoiceListArchiveTable.Rows.Clear();
             }
 
             // This branch loads through the synchronous LoadIncomingDocuments and
@@ -61,8 +53,7 @@ namespace CysaVex
                 using (operation.Start(false))
                 {
                     ResetView();
-                    // Rows are cleared again inside the long operation so that any rows added
-                    // since the start of the method are dropped before loading.
+                    // Rows are cleared inside the long operation, once the dialog is confirmed.
                     invoiceListIntegratorTable.Rows.Clear();
                     if (radioButton1.Checked || radioButton2.Checked)
                     {
@@ -118,6 +109,8 @@ namespace CysaVex
 
             using (operation.Start(false))
             {
+                invoiceListIntegratorTable.Rows.Clear();
+                invoiceListArchiveTable.Rows.Clear();
                 if (radioButton1.Checked || radioButton3.Checked)
                 {
                     // Outgoing rows come from two lists, regular invoices and then archive

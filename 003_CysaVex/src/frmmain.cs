@@ -326,28 +326,20 @@ namespace CysaVex
 
         #region Functions
         /// <summary>
-        /// A successful sign-in builds both API clients from the same access token; otherwise the
-        /// service's message is shown, false is returned, and the clients keep their previous values.
+        /// Signs in through Test, which reuses the token cached in AccessToken.json while it is valid
+        /// and shows a refusal. Both API clients are then built from the same access token; on a
+        /// failed sign-in false is returned and the clients keep their previous values.
         /// </summary>
         private async Task<bool> LoginAsync()
         {
-            var res = await authApi.GetAccessTokenAsync(new AccessTokenReq()
+            if (await Test())
             {
-                Email = apiUserName,
-                Password = apiPassword,
-                ClientType = "CLIENT_TYPE",
-                CustomerIdentity = apiAddress
-            });
-            if (res.IsSuccessed)
-            {
-                invoiceApi = new InvoiceApi(apiBaseUrl, res.AccessToken);
-                earchiveApi = new EArchiveApi(apiBaseUrl, res.AccessToken);
-                accessToken = res;
+                invoiceApi = new InvoiceApi(apiBaseUrl, accessToken.AccessToken);
+                earchiveApi = new EArchiveApi(apiBaseUrl, accessToken.AccessToken);
                 return true;
             }
             else
             {
-                MessageBox.Show(res.Result);
                 return false;
             }
         }

@@ -75,19 +75,31 @@ namespace StubServices
             return ticket;
         }
 
+        bool Valid(string ticket) => ticket != null && tickets.ContainsKey(ticket);
+
+        const string BadTicket = "Invalid or expired ticket";
+
         /// <summary>The invoice's document as an InvoiceInfoResult, or the error result for a bad ticket or an unknown invoice.</summary>
         InvoiceInfoResult Document(string ticket, StoredInvoice invoice, string kind, DocumentOutputType type)
         {
-            if (ticket == null || !tickets.ContainsKey(ticket))
-                return new InvoiceInfoResult { ServiceResult = Result.Failed, ServiceResultDescription = "Invalid or expired ticket", ErrorCode = 401 };
+            if (!Valid(ticket))
+                return new InvoiceInfoResult { ServiceResult = Result.Failed, ServiceResultDescription = BadTicket, ErrorCode = 401 };
             if (invoice == null || invoice.Kind != kind)
                 return new InvoiceInfoResult { ServiceResult = Result.Failed, ServiceResultDescription = "Invoice not found", ErrorCode = 404 };
+            var result = Info(invoice);
+            result.ReturnValue = Store.Document(invoice, type);
+            return result;
+        }
+
+        static InvoiceInfoResult Info(StoredInvoice invoice)
+        {
+            bool incoming = invoice.Direction == DocumentDirection.Incoming;
             return new InvoiceInfoResult
             {
                 ServiceResult = Result.Successful,
                 UUID = invoice.Uuid.ToString(),
                 InvoiceId = invoice.Id,
-                ReturnValue = Store.Document(invoice, type),
+                Partyname = incoming ? invoice.SenderTitle : invoice.ReceiverTitle,
                 StatusDescription = invoice.Status,
                 Sendertaxid = invoice.SenderVkn,
                 Receivertaxid = invoice.ReceiverVkn,
@@ -95,7 +107,33 @@ namespace StubServices
                 Payableamount = invoice.PayableAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture),
                 Issuedate = invoice.IssueDate,
                 Createdate = invoice.CreateDate,
-                Direction = invoice.Direction == DocumentDirection.Incoming ? Direction.Incoming : Direction.Outgoing
+                Direction = incoming ? Direction.Incoming : Direction.Outgoing
+            };
+        }
+
+        /// <summary>The e-invoices of one direction issued in the range, for a valid ticket and the ticket's own corporate code.</summary>
+        InvoicePackResult Pack(string ticket, string corporateCode, DocumentDirection direction, DateTime start, DateTime end)
+        {
+            if (!Valid(ticket)) return new InvoicePackResult { ServiceResult = Result.Failed, ServiceResultDescription = BadTicket, ErrorCode = 401 };
+            if (corporateCode != tickets[ticket].CustomerIdentity)
+                return new InvoicePackResult { ServiceResult = Result.Failed, ServiceResultDescription = "Unknown corporate code", ErrorCode = 403 };
+            var list = store.Query(i => i.Kind == "EInvoice" && i.Direction == direction && i.IssueDate.Date >= start.Date && i.IssueDate.Date <= end.Date);
+            return new InvoicePackResult { ServiceResult = Result.Successful, Invoices = list.Select(Info).ToArray() };
+        }
+
+        InvoicePackResult GetIncomingInvoicesByIssueDate(GetIncomingInvoicesByIssueDateRequestBody b) => Pack(b.Ticket, b.CorporateCode, DocumentDirection.Incoming, b.StartDate, b.EndDate);
+
+        InvoicePackResult GetAvailableSentInvoicesByIssueDate(GetAvailableSentInvoicesByIssueDateRequestBody b) => Pack(b.Ticket, b.CorporateCode, DocumentDirection.Outgoing, b.StartDate, b.EndDate);
+
+        /// <summary>The registered e-invoice users, each with its first alias.</summary>
+        EInvoiceCustomerFullListResult GetEInvoiceCustomerFullList(GetEInvoiceCustomerFullListRequestBody b)
+        {
+            if (!Valid(b.Ticket)) return new EInvoiceCustomerFullListResult { ServiceResult = Result.Failed, ServiceResultDescription = BadTicket, ErrorCode = 401 };
+            return new EInvoiceCustomerFullListResult
+            {
+                ServiceResult = Result.Successful,
+                CustomerList = store.GibUsers.Select(u => new EInvoiceCustomerResult { TaxId = u.Identifier, Title = u.Title, Type = u.Type,
+                    FirstCreationTime = u.FirstCreationTime, Alias = u.Documents.Document.SelectMany(d => d.Alias).Select(a => a.Name).FirstOrDefault() }).ToArray()
             };
         }
 

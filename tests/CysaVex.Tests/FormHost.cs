@@ -14,24 +14,37 @@ namespace CysaVex.Tests
     }
 
     /// <summary>
-    /// Runs the program's Program.Main with the given arguments on a UI thread of its own and
-    /// hands the main form to the test; disposing closes the form and ends Main.
+    /// Runs the program's Program.Main with the given arguments on a UI thread of its own and hands
+    /// the main form to the test; disposing closes the form.
     /// </summary>
     public sealed class FormHost : IDisposable
     {
         static readonly Assembly Program = typeof(frmmain).Assembly;
+        /// <summary>Mono posts every synchronization context's work to one control; each UI thread gets its own.</summary>
+        static readonly FieldInfo InvokeControl = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
         readonly Thread thread;
+        readonly System.Collections.Generic.List<Exception> errors = new System.Collections.Generic.List<Exception>();
         public frmmain Form { get; private set; }
         public Exception Failure { get; private set; }
 
         /// <summary>The exceptions that reached the form's thread from its handlers.</summary>
-        public readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
+        public System.Collections.Generic.List<Exception> Errors
+        {
+            get { lock (errors) return errors.ToList(); }
+        }
 
         public FormHost(params string[] args)
         {
+            var before = Application.OpenForms.Cast<Form>().ToList();
             thread = new Thread(() =>
             {
-                Application.ThreadException += (s, e) => Errors.Add(e.Exception);
+                Application.ThreadException += (s, e) => { lock (errors) errors.Add(e.Exception); };
+                if (InvokeControl != null)
+                {
+                    var control = new Control();
+                    _ = control.Handle;
+                    InvokeControl.SetValue(null, control);
+                }
                 try { Program.GetType("CysaVex.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args }); }
                 catch (Exception ex) { Failure = ex; }
             });
@@ -41,7 +54,7 @@ namespace CysaVex.Tests
             for (int i = 0; i < 300 && Form == null && Failure == null; i++)
             {
                 Thread.Sleep(50);
-                Form = Application.OpenForms.OfType<frmmain>().FirstOrDefault(f => f.Visible);
+                Form = Application.OpenForms.OfType<frmmain>().FirstOrDefault(f => f.Visible && !before.Contains(f));
             }
             if (Form == null) throw new InvalidOperationException("The main form did not open", Failure);
         }
@@ -79,7 +92,7 @@ namespace CysaVex.Tests
         {
             Form dialog = null;
             if (!WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == caption)) != null))
-                throw new InvalidOperationException("No form " + caption + " opened");
+                throw new InvalidOperationException("No form " + caption + " opened; " + string.Join(", ", Get(() => Application.OpenForms.Cast<Form>().Select(f => f.Text).ToArray())) + " " + string.Join("; ", Errors));
             Do(() => action(dialog));
         }
 
@@ -94,6 +107,35 @@ namespace CysaVex.Tests
             });
         }
 
+        /// <summary>Answers the date range dialog with a range, or cancels it when the range is null.</summary>
+        public void AnswerDateDialog(DateTime? start, DateTime? end = null)
+        {
+            Answer("Date range", form =>
+            {
+                var dialog = (frmselectdate)form;
+                if (start != null)
+                {
+                    dialog.dtstart.Value = start.Value;
+                    dialog.dtend.Value = end.Value;
+                }
+                ((Button)dialog.Controls[start == null ? "btnCancel" : "btnOk"]).PerformClick();
+            });
+        }
+
+        /// <summary>Waits for a message box, closes it and gives its text.</summary>
+        public string AnswerMessageBox()
+        {
+            Form box = null;
+            if (!WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null))
+                throw new InvalidOperationException("No message box opened");
+            return Get(() =>
+            {
+                var text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Controls.OfType<Button>().First().PerformClick();
+                return text;
+            });
+        }
+
         /// <summary>Waits on the test thread, letting the form work, until the condition holds.</summary>
         public bool WaitFor(Func<bool> condition, int seconds = 20)
         {
@@ -105,10 +147,20 @@ namespace CysaVex.Tests
             return false;
         }
 
+        /// <summary>Closes the dialogs the form's thread left open, then the form.</summary>
         public void Dispose()
         {
-            try { Do(() => Form.Close()); } catch (Exception) { }
-            thread.Join(5000);
+            try
+            {
+                Do(() =>
+                {
+                    foreach (var open in Application.OpenForms.Cast<Form>().Where(f => f != Form && !f.InvokeRequired).ToList())
+                        open.Close();
+                    Form.Close();
+                });
+            }
+            catch (Exception) { }
+            thread.Join(2000);
         }
     }
 }

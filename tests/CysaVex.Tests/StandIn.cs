@@ -17,7 +17,7 @@ namespace CysaVex.Tests
         static readonly Lazy<bool> started = new Lazy<bool>(() =>
         {
             try { StubServices.Program.Start(); }
-            catch (HttpListenerException) { /* already served by a running stand-in */ }
+            catch (Exception ex) when (ex is HttpListenerException || ex is System.Net.Sockets.SocketException) { /* already served by a running stand-in */ }
             return true;
         });
 
