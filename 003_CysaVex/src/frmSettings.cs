@@ -9,10 +9,11 @@ namespace CysaVex
     /// </summary>
     public class frmSettings : Form
     {
-        /// <summary>The keys, in the order they are shown. Type is the list mode.</summary>
+        /// <summary>The keys, in the order they are shown. Type is the list mode; PreviewMode 1 shows a PDF, 2 HTML.</summary>
         public static readonly string[] Keys =
         {
             "Type", "ApiAuthorization", "DynamicLink", "JournalPrefixUrl", "DocumentGenerationMethod", "StorageMode",
+            "PreviewMode",
             "ApiUserName", "ApiPassword", "ApiIdentifier", "SoapUserName", "SoapPassword", "SoapIdentifier"
         };
 

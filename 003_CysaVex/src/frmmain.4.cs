@@ -38,6 +38,10 @@ namespace CysaVex
             sourceHost = iniFile.Read("Settings", "SoapUserName");
             sourceUser = iniFile.Read("Settings", "SoapPassword");
             sourcePassword = iniFile.Read("Settings", "SoapIdentifier");
+            if (int.TryParse(iniFile.Read("Settings", "PreviewMode"), out int previewMode))
+            {
+                nqzHnHbBx = previewMode;
+            }
 
             // The three values are joined into one string, so the menu is hidden only when every
             // one of them is empty. A single saved value keeps it visible.

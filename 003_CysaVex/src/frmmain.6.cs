@@ -55,12 +55,14 @@ namespace CysaVex
                     ResetView();
                     // Rows are cleared inside the long operation, once the dialog is confirmed.
                     invoiceListIntegratorTable.Rows.Clear();
+                    m_RawData.Clear();
                     if (radioButton1.Checked || radioButton2.Checked)
                     {
                         LoadIncomingDocuments(apiAddress, apiUserName, apiPassword, fdate.dtstart.Value, fdate.dtend.Value);
                     }
 
                     invoiceListArchiveTable.Rows.Clear();
+                    m_AliciRawData.Clear();
                     if (radioButton1.Checked || radioButton3.Checked)
                     {
                         LoadOutgoingDocuments(apiAddress, apiUserName, apiPassword, fdate.dtstart.Value, fdate.dtend.Value);
@@ -111,6 +113,8 @@ namespace CysaVex
             {
                 invoiceListIntegratorTable.Rows.Clear();
                 invoiceListArchiveTable.Rows.Clear();
+                m_RawData.Clear();
+                m_AliciRawData.Clear();
                 if (radioButton1.Checked || radioButton3.Checked)
                 {
                     // Outgoing rows come from two lists, regular invoices and then archive
@@ -132,6 +136,7 @@ namespace CysaVex
                         invoiceListIntegratorRow[GetString(520)] = invoice.Status;
                         invoiceListIntegratorRow[GetString(536)] = invoice.PayableAmount;
                         invoiceListArchiveTable.Rows.Add(invoiceListIntegratorRow);
+                        m_AliciRawData.Add(await RawDataAsync(false, invoice.UUID.ToString(), DocumentDirection.Outgoing));
                     }
 
                     var archiveInvoices = await GetEArchiveInvoiceListAsync(DocumentDirection.Outgoing, fdate.dtstart.Value, fdate.dtend.Value);
@@ -150,6 +155,7 @@ namespace CysaVex
                         invoiceListIntegratorRow[GetString(520)] = invoice.Status;
                         invoiceListIntegratorRow[GetString(536)] = invoice.PayableAmount;
                         invoiceListArchiveTable.Rows.Add(invoiceListIntegratorRow);
+                        m_AliciRawData.Add(await RawDataAsync(true, invoice.InvoiceUUID, DocumentDirection.Outgoing));
                     }
 
                     dgvArchive.DataSource = invoiceListArchiveTable;
@@ -175,6 +181,7 @@ namespace CysaVex
                             invoiceListIntegratorRow[GetString(520)] = invoice.Status;
                             invoiceListIntegratorRow[GetString(536)] = invoice.PayableAmount;
                             invoiceListIntegratorTable.Rows.Add(invoiceListIntegratorRow);
+                            m_RawData.Add(await RawDataAsync(false, invoice.UUID.ToString(), DocumentDirection.Incoming));
                         }
                     }
                 }

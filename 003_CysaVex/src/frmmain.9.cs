@@ -72,18 +72,39 @@ namespace CysaVex
         }
 
         /// <summary>
-        /// Writes the document in a TYPE other than XML (HTML, PDF, or the UBL text for any other),
-        /// fetched through the REST service: to the shared preview file of its format when SavePath
-        /// is empty, else to SavePath and the suffix, with TYPE as the extension.
+        /// Writes the document in a TYPE other than XML, fetched through the REST service: a PDF is
+        /// saved by SaveFileAsync; HTML, or the UBL text for any other TYPE, goes to the TMP folder,
+        /// under SavePath with the suffix as its name and TYPE as its extension. Without a SavePath,
+        /// HTML goes to the shared HTML preview file.
         /// </summary>
         private async Task CTCmlzSIK(DocumentDirection documentDirection, DocumentOutputType documentOutputType, Guid ETTN, string SavePath, string suffix, string TYPE, bool IseARsiv)
         {
             string type = TYPE.ToUpperInvariant();
-            var outputType = type == "HTML" ? DocumentOutputType.Html : type == "PDF" ? DocumentOutputType.Pdf : DocumentOutputType.Xml;
-            byte[] data = await GetDocumentBytesAsync(ETTN, outputType, documentDirection, IseARsiv);
-            string path = SavePath != "" ? SavePath + suffix + "." + TYPE.ToLowerInvariant()
-                : outputType == DocumentOutputType.Html ? ApiPath.HtmlOutDataPath() : ApiPath.PdfOutDataPath();
-            File.WriteAllBytes(path, data);
+            if (type == "PDF")
+            {
+                await SaveFileAsync("1", ETTN, DocumentOutputType.Pdf, documentDirection, IseARsiv, SavePath, suffix);
+                return;
+            }
+            byte[] data = await GetDocumentBytesAsync(ETTN, type == "HTML" ? DocumentOutputType.Html : DocumentOutputType.Ubl, documentDirection, IseARsiv);
+            string folder = Path.Combine(Application.StartupPath, "TMP", SavePath);
+            Directory.CreateDirectory(folder);
+            File.WriteAllBytes(SavePath == "" && type == "HTML" ? ApiPath.HtmlOutDataPath() : Path.Combine(folder, (SavePath == "" ? ETTN.ToString() : suffix) + "." + TYPE.ToLowerInvariant()), data);
+        }
+
+        /// <summary>The raw UBL document of a listed invoice, kept by its UUID for the raw data view.</summary>
+        private async Task<KeyValuePair<string, string>> RawDataAsync(bool IsEarsiv, string uuid, DocumentDirection direction)
+        {
+            return new KeyValuePair<string, string>(uuid, Encoding.UTF8.GetString(await FaturaXMLBytesOlustur(IsEarsiv, DocumentOutputType.Ubl, Guid.Parse(uuid), direction)));
+        }
+
+        /// <summary>
+        /// The incoming grid's column 8 holds where the ETTN was made, which no table column carries;
+        /// each bound row gets 1, the value the preview assumes.
+        /// </summary>
+        private void dgvInvoices_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            foreach (DataGridViewRow row in dgvInvoices.Rows)
+                row.Cells[8].Value = 1;
         }
 
         /// <summary>Closes the document the viewer shows before new lists are loaded.</summary>
@@ -98,7 +119,7 @@ namespace CysaVex
         private void LoadIncomingDocuments(string CorporateCode, string UserName, string Password, DateTime StartDate, DateTime EndDate)
         {
             string ticket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, CorporateCode);
-            AddDocumentRows(invoiceListIntegratorTable, integrationServiceSoapClient.GetIncomingInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
+            AddDocumentRows(invoiceListIntegratorTable, m_RawData, ticket, integrationServiceSoapClient.GetIncomingInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
         }
 
         /// <summary>
@@ -107,11 +128,14 @@ namespace CysaVex
         private void LoadOutgoingDocuments(string CorporateCode, string UserName, string Password, DateTime StartDate, DateTime EndDate)
         {
             string ticket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, CorporateCode);
-            AddDocumentRows(invoiceListArchiveTable, integrationServiceSoapClient.GetAvailableSentInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
+            AddDocumentRows(invoiceListArchiveTable, m_AliciRawData, ticket, integrationServiceSoapClient.GetAvailableSentInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
         }
 
-        /// <summary>Adds a row for each invoice of the pack, in the columns CreateInvoice made.</summary>
-        private static void AddDocumentRows(DataTable table, InvoicePackResult pack)
+        /// <summary>
+        /// Adds a row for each invoice of the pack, in the columns CreateInvoice made, and its raw
+        /// UBL document to rawData.
+        /// </summary>
+        private void AddDocumentRows(DataTable table, List<KeyValuePair<string, string>> rawData, string ticket, InvoicePackResult pack)
         {
             foreach (var invoice in pack.Invoices ?? new InvoiceInfoResult[0])
             {
@@ -125,6 +149,7 @@ namespace CysaVex
                 row[GetString(520)] = invoice.StatusDescription;
                 row[GetString(536)] = invoice.Payableamount;
                 table.Rows.Add(row);
+                rawData.Add(new KeyValuePair<string, string>(invoice.UUID, Encoding.UTF8.GetString(integrationServiceSoapClient.GetInvoiceXML(ticket, invoice.UUID).ReturnValue)));
             }
         }
 

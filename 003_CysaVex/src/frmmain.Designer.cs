@@ -170,6 +170,7 @@ namespace CysaVex
             this.dataGridViewTextBoxColumn16.DataPropertyName = GetString(426);
             this.dgvInvoices.Name = "dgvInvoices";
             this.dgvInvoices.AutoGenerateColumns = false;
+            this.dgvInvoices.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvInvoices_DataBindingComplete);
             this.dgvInvoices.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn1, this.dataGridViewTextBoxColumn2, this.dataGridViewTextBoxColumn3, this.dataGridViewTextBoxColumn4, this.dataGridViewTextBoxColumn5, this.dataGridViewTextBoxColumn6, this.dataGridViewTextBoxColumn7, this.dataGridViewTextBoxColumn8, this.dataGridViewTextBoxColumn9, this.dataGridViewTextBoxColumn10 });
             this.dgvArchive.Name = "dgvArchive";
             this.dgvArchive.AutoGenerateColumns = false;

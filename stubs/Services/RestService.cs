@@ -1,7 +1,6 @@
 // Stand-in for the REST e-invoice service: the /v1/... routes that the clients of 001_Bellavex post
 // to, answered from the Store. A bearer token from /v1/Auth/AccessToken is required on every other route.
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -23,7 +22,6 @@ namespace StubServices
     public class RestService : HttpServer
     {
         readonly Store store;
-        readonly ConcurrentDictionary<string, DateTime> tokens = new ConcurrentDictionary<string, DateTime>();
 
         public RestService(Store store, string prefix) : base(prefix) { this.store = store; }
 
@@ -39,13 +37,11 @@ namespace StubServices
                     Json(ctx, 401, new AccessTokenRes { IsSuccessed = false, Result = "Invalid email or password" });
                     return;
                 }
-                string token = Guid.NewGuid().ToString("N");
-                tokens[token] = DateTime.Now.AddMinutes(60);
-                Json(ctx, 200, new AccessTokenRes { AccessToken = token, IsSuccessed = true, Result = "LoginSuccessed" });
+                Json(ctx, 200, new AccessTokenRes { AccessToken = store.IssueToken(user, DateTime.Now.AddMinutes(60)), IsSuccessed = true, Result = "LoginSuccessed" });
                 return;
             }
             string auth = ctx.Request.Headers["Authorization"] ?? "";
-            if (!auth.StartsWith("Bearer ") || !tokens.TryGetValue(auth.Substring(7), out DateTime expires) || expires < DateTime.Now)
+            if (!auth.StartsWith("Bearer ") || !store.CheckToken(auth.Substring(7)))
             {
                 Reply(ctx, 401, "", "text/plain");
                 return;
@@ -325,6 +321,8 @@ namespace StubServices
             ctx.Response.StatusCode = code;
             ctx.Response.ContentType = contentType + "; charset=utf-8";
             ctx.Response.ContentLength64 = bytes.Length;
+            // One request a connection: mono's listener can leave a kept-alive connection unanswered.
+            ctx.Response.KeepAlive = false;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
             ctx.Response.Close();
         }

@@ -55,6 +55,31 @@ namespace StubServices
             return JsonConvert.DeserializeObject<Store>(File.ReadAllText(path));
         }
 
+        /// <summary>The key that signs the bearer tokens, so that a token stays valid when the service restarts.</summary>
+        public string TokenSecret { get; set; }
+
+        /// <summary>A bearer token: the user and the expiry, signed with TokenSecret.</summary>
+        public string IssueToken(StoredUser user, DateTime expires)
+        {
+            string payload = Convert.ToBase64String(Encoding.UTF8.GetBytes(user.Email + "|" + expires.Ticks));
+            return payload + "." + Sign(payload);
+        }
+
+        /// <summary>True for a token this service signed that has not expired.</summary>
+        public bool CheckToken(string token)
+        {
+            int dot = token.IndexOf('.');
+            if (dot < 0 || Sign(token.Substring(0, dot)) != token.Substring(dot + 1)) return false;
+            string[] parts = Encoding.UTF8.GetString(Convert.FromBase64String(token.Substring(0, dot))).Split('|');
+            return new DateTime(long.Parse(parts[1])) > DateTime.Now;
+        }
+
+        string Sign(string payload)
+        {
+            using (var hmac = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes(TokenSecret)))
+                return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(payload)));
+        }
+
         public StoredUser FindUser(string email, string password)
         {
             return Users.FirstOrDefault(u => u.Email == email && u.Password == password);

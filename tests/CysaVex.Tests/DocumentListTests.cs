@@ -16,27 +16,28 @@ namespace CysaVex.Tests
         static readonly DateTime From = new DateTime(2026, 12, 1), To = new DateTime(2026, 12, 10);
         static string TokenFile => Path.Combine(Application.StartupPath, "AccessToken.json");
 
-        static FormHost Start(string password = StandIn.Password, string listMode = "#4338")
+        /// <summary>Starts the program on the stand-ins' settings, by default with no cached token.</summary>
+        internal static FormHost Start(string password = StandIn.Password, string listMode = "#4338", string key = "PreviewMode", string value = "1", bool keepToken = false)
         {
             StandIn.Start();
-            Settings.Write(Settings.StandInValues.With("ApiPassword", password).With("Type", listMode));
+            if (!keepToken) File.Delete(TokenFile);
+            Settings.Write(Settings.StandInValues.With("ApiPassword", password).With("Type", listMode).With(key, value));
             return new FormHost();
         }
 
         static int Rows(FormHost host, string grid) => host.Get(() => host.Control<DataGridView>(grid).Rows.Count);
 
         /// <summary>Clicks Load documents, answers the date dialog and waits for the status line.</summary>
-        static void Load(FormHost host, int incoming, int outgoing)
+        internal static void Load(FormHost host, int incoming, int outgoing)
         {
             host.Click("toolStripButton2");
             host.AnswerDateDialog(From, To);
-            Assert.True(host.WaitFor(() => host.Control<Label>("label1").Text == "#11302" + incoming + "#11368" + outgoing), host.Get(() => host.Control<Label>("label1").Text));
+            Assert.True(host.WaitFor(() => host.Control<Label>("label1").Text == "#11302" + incoming + "#11368" + outgoing), host.Get(() => host.Control<Label>("label1").Text) + string.Join("; ", host.Errors));
         }
 
         [Fact]
         public void LoadDocumentsFillsBothGridsCountsAndCaptionsAndACancelledDialogKeepsThem()
         {
-            File.Delete(TokenFile);
             using (var host = Start())
             {
                 Load(host, 2, 3);
@@ -71,7 +72,6 @@ namespace CysaVex.Tests
         [Fact]
         public void SearchKeepsTheRowsHoldingEveryTermOfTheActiveTabsGrid()
         {
-            File.Delete(TokenFile);
             using (var host = Start())
             {
                 Load(host, 2, 3);
@@ -93,7 +93,6 @@ namespace CysaVex.Tests
         [Fact]
         public void RefusedSignInShowsTheServicesMessageAndLoadsNothing()
         {
-            File.Delete(TokenFile);
             using (var host = Start(password: "wrong"))
             {
                 host.Click("toolStripButton2");
@@ -112,12 +111,12 @@ namespace CysaVex.Tests
             var token = new AuthApi(StandIn.RestUrl).GetAccessTokenAsync(new AccessTokenReq { Email = StandIn.Email, Password = StandIn.Password }).Result;
             File.WriteAllText(TokenFile, JsonConvert.SerializeObject(token));
             // With a wrong password the rows load only through the cached token.
-            using (var host = Start(password: "wrong"))
+            using (var host = Start(password: "wrong", keepToken: true))
                 Load(host, 2, 3);
 
             token.AccessTokenExpiresOn = DateTime.Now.AddMinutes(-1);
             File.WriteAllText(TokenFile, JsonConvert.SerializeObject(token));
-            using (var host = Start())
+            using (var host = Start(keepToken: true))
                 Load(host, 2, 3);
             Assert.NotEqual(token.AccessToken, JsonConvert.DeserializeObject<AccessTokenRes>(File.ReadAllText(TokenFile)).AccessToken);
         }
