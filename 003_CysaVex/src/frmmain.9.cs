@@ -86,9 +86,14 @@ namespace CysaVex
                 return;
             }
             byte[] data = await GetDocumentBytesAsync(ETTN, type == "HTML" ? DocumentOutputType.Html : DocumentOutputType.Ubl, documentDirection, IseARsiv);
+            if (SavePath == "" && type == "HTML")
+            {
+                File.WriteAllBytes(ApiPath.HtmlOutDataPath(), data);
+                return;
+            }
             string folder = Path.Combine(Application.StartupPath, "TMP", SavePath);
             Directory.CreateDirectory(folder);
-            File.WriteAllBytes(SavePath == "" && type == "HTML" ? ApiPath.HtmlOutDataPath() : Path.Combine(folder, (SavePath == "" ? ETTN.ToString() : suffix) + "." + TYPE.ToLowerInvariant()), data);
+            File.WriteAllBytes(Path.Combine(folder, (SavePath == "" ? ETTN.ToString() : suffix) + "." + TYPE.ToLowerInvariant()), data);
         }
 
         /// <summary>The raw UBL document of a listed invoice, kept by its UUID for the raw data view.</summary>

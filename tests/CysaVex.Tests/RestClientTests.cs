@@ -24,14 +24,11 @@ namespace CysaVex.Tests
     {
         static readonly Guid IncomingCommercial = Guid.Parse("6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c01");
 
-        public static string Ubl(Guid uuid, string id, string issueDate)
+        /// <summary>A UBL invoice from us to ORNEK TICARET, written by the stand-in's own UBL writer.</summary>
+        static string Ubl(Guid uuid, string id, string issueDate)
         {
-            return "<Invoice xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Invoice-2\" xmlns:cbc=\"urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2\""
-                + " xmlns:cac=\"urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2\"><cbc:ProfileID>TEMELFATURA</cbc:ProfileID><cbc:ID>" + id
-                + "</cbc:ID><cbc:UUID>" + uuid + "</cbc:UUID><cbc:IssueDate>" + issueDate + "</cbc:IssueDate>"
-                + "<cac:AccountingSupplierParty><cac:Party><cac:PartyIdentification><cbc:ID>1234567801</cbc:ID></cac:PartyIdentification><cac:PartyName><cbc:Name>CYSAVEX DEMO A.S.</cbc:Name></cac:PartyName></cac:Party></cac:AccountingSupplierParty>"
-                + "<cac:AccountingCustomerParty><cac:Party><cac:PartyIdentification><cbc:ID>9876543210</cbc:ID></cac:PartyIdentification><cac:PartyName><cbc:Name>ORNEK TICARET LTD.</cbc:Name></cac:PartyName></cac:Party></cac:AccountingCustomerParty>"
-                + "<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=\"TRY\">99.90</cbc:PayableAmount></cac:LegalMonetaryTotal></Invoice>";
+            return StubServices.Store.Xml(new StubServices.StoredInvoice { Uuid = uuid, Id = id, IssueDate = DateTime.Parse(issueDate), ProfileId = "TEMELFATURA",
+                SenderVkn = "1234567801", SenderTitle = "CYSAVEX DEMO A.S.", ReceiverVkn = "9876543210", ReceiverTitle = "ORNEK TICARET LTD.", PayableAmount = 99.9 });
         }
 
         static string Unzip(byte[] zip)
