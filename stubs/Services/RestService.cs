@@ -321,8 +321,6 @@ namespace StubServices
             ctx.Response.StatusCode = code;
             ctx.Response.ContentType = contentType + "; charset=utf-8";
             ctx.Response.ContentLength64 = bytes.Length;
-            // One request a connection: mono's listener can leave a kept-alive connection unanswered.
-            ctx.Response.KeepAlive = false;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
             ctx.Response.Close();
         }

@@ -16,8 +16,6 @@ namespace CysaVex.Tests
 
         static readonly Lazy<bool> started = new Lazy<bool>(() =>
         {
-            // The services, the program's clients and the tests share this process's thread pool.
-            System.Threading.ThreadPool.SetMinThreads(32, 32);
             try { StubServices.Program.Start(); }
             catch (Exception ex) when (ex is HttpListenerException || ex is System.Net.Sockets.SocketException) { /* already served by a running stand-in */ }
             return true;

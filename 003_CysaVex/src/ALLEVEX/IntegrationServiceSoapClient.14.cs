@@ -2,6 +2,46 @@ namespace CysaVex.ALLEVEX {
     public partial class IntegrationServiceSoapClient {
 
         /// <summary>
+        /// The channel runs each operation outside the calling thread's synchronization context. The
+        /// form calls the service synchronously on its UI thread, and mono's HTTP stack can post the
+        /// request's own continuation to that context, which then waits for the blocked thread
+        /// until the call times out.
+        /// </summary>
+        protected override CysaVex.ALLEVEX.IntegrationServiceSoap CreateChannel() {
+            return (CysaVex.ALLEVEX.IntegrationServiceSoap)new ContextFreeChannel(base.CreateChannel()).GetTransparentProxy();
+        }
+
+        class ContextFreeChannel : System.Runtime.Remoting.Proxies.RealProxy, System.Runtime.Remoting.IRemotingTypeInfo {
+            readonly CysaVex.ALLEVEX.IntegrationServiceSoap channel;
+
+            public ContextFreeChannel(CysaVex.ALLEVEX.IntegrationServiceSoap channel) : base(typeof(CysaVex.ALLEVEX.IntegrationServiceSoap)) {
+                this.channel = channel;
+            }
+
+            /// <summary>The proxy passes for each type the channel is, such as IClientChannel.</summary>
+            public bool CanCastTo(System.Type fromType, object o) {
+                return fromType.IsInstanceOfType(this.channel);
+            }
+
+            public string TypeName { get; set; }
+
+            public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage message) {
+                var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)message;
+                var context = System.Threading.SynchronizationContext.Current;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+                try {
+                    return new System.Runtime.Remoting.Messaging.ReturnMessage(call.MethodBase.Invoke(this.channel, call.Args), null, 0, call.LogicalCallContext, call);
+                }
+                catch (System.Reflection.TargetInvocationException ex) {
+                    return new System.Runtime.Remoting.Messaging.ReturnMessage(ex.InnerException, call);
+                }
+                finally {
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+                }
+            }
+        }
+
+        /// <summary>
         /// The document fetches in the form the main form calls them: the ticket and UUID go to the
         /// operation, while the path and name arguments stay with the caller, which writes the file.
         /// </summary>
