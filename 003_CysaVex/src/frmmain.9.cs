@@ -74,15 +74,15 @@ namespace CysaVex
         /// <summary>
         /// Writes the document in a TYPE other than XML, fetched through the REST service: a PDF is
         /// saved by SaveFileAsync; HTML, or the UBL text for any other TYPE, goes to the TMP folder,
-        /// under SavePath with the suffix as its name and TYPE as its extension. Without a SavePath,
-        /// HTML goes to the shared HTML preview file.
+        /// under SavePath. Each file is named by the ETTN with the suffix after it, and TYPE as its
+        /// extension. Without a SavePath, HTML goes to the shared HTML preview file.
         /// </summary>
         private async Task CTCmlzSIK(DocumentDirection documentDirection, DocumentOutputType documentOutputType, Guid ETTN, string SavePath, string suffix, string TYPE, bool IseARsiv)
         {
             string type = TYPE.ToUpperInvariant();
             if (type == "PDF")
             {
-                await SaveFileAsync("1", ETTN, DocumentOutputType.Pdf, documentDirection, IseARsiv, SavePath, suffix);
+                await SaveFileAsync("1", ETTN, DocumentOutputType.Pdf, documentDirection, IseARsiv, SavePath, ETTN + suffix);
                 return;
             }
             byte[] data = await GetDocumentBytesAsync(ETTN, type == "HTML" ? DocumentOutputType.Html : DocumentOutputType.Ubl, documentDirection, IseARsiv);
@@ -93,7 +93,7 @@ namespace CysaVex
             }
             string folder = Path.Combine(Application.StartupPath, "TMP", SavePath);
             Directory.CreateDirectory(folder);
-            File.WriteAllBytes(Path.Combine(folder, (SavePath == "" ? ETTN.ToString() : suffix) + "." + TYPE.ToLowerInvariant()), data);
+            File.WriteAllBytes(Path.Combine(folder, ETTN + suffix + "." + TYPE.ToLowerInvariant()), data);
         }
 
         /// <summary>The raw UBL document of a listed invoice, kept by its UUID for the raw data view.</summary>

@@ -111,9 +111,12 @@ namespace CysaVex.Tests
                 Assert.Equal(3, host.Get(() => host.Control<ProgressBar>("progressBar").Value));
                 Assert.Equal("Print", host.Get(() => host.Control<Button>("button1").Text));
                 Assert.Equal(1, host.Get(() => host.Control<TabControl>("tabControl").SelectedIndex));
-                Assert.Contains("<cbc:ID>", File.ReadAllText(Path.Combine(tmp, "2026", "12", "Debit", "-BILGI_FISI.txt")));
-                Assert.StartsWith("%PDF-", File.ReadAllText(Path.Combine(tmp, "2026", "12", "Debit", "-BILGI_FISI.pdf")));
-                Assert.StartsWith("%PDF-", File.ReadAllText(Path.Combine(tmp, "2026", "12", "Contributions", "-BILGI_FISI.pdf")));
+                foreach (var (folder, ettn, id) in new[] { ("Debit", 1, "ORN2026000000101"), ("Debit", 2, "TED2026000000417"), ("Contributions", 3, "CYS2026000000021"), ("Contributions", 4, "CYS2026000000022") })
+                {
+                    string saved = Path.Combine(tmp, "2026", "12", folder, "6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c0" + ettn + "-BILGI_FISI");
+                    Assert.Contains("<cbc:ID>" + id + "</cbc:ID>", File.ReadAllText(saved + ".txt"));
+                    Assert.Contains("(Invoice " + id + ")", File.ReadAllText(saved + ".pdf"));
+                }
                 Assert.Empty(host.Errors);
             }
         }
