@@ -111,9 +111,10 @@ namespace CysaVex.Tests
                 Assert.Equal(3, host.Get(() => host.Control<ProgressBar>("progressBar").Value));
                 Assert.Equal("Print", host.Get(() => host.Control<Button>("button1").Text));
                 Assert.Equal(1, host.Get(() => host.Control<TabControl>("tabControl").SelectedIndex));
-                foreach (var (folder, ettn, id) in new[] { ("Debit", 1, "ORN2026000000101"), ("Debit", 2, "TED2026000000417"), ("Contributions", 3, "CYS2026000000021"), ("Contributions", 4, "CYS2026000000022") })
+                foreach (var (folder, ettn, id) in new[] { ("Debit", "6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c01", "ORN2026000000101"), ("Debit", "6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c02", "TED2026000000417"),
+                    ("Contributions", "6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c03", "CYS2026000000021"), ("Contributions", "6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c04", "CYS2026000000022") })
                 {
-                    string saved = Path.Combine(tmp, "2026", "12", folder, "6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c0" + ettn + "-BILGI_FISI");
+                    string saved = Path.Combine(tmp, "2026", "12", folder, ettn + "-BILGI_FISI");
                     Assert.Contains("<cbc:ID>" + id + "</cbc:ID>", File.ReadAllText(saved + ".txt"));
                     Assert.Contains("(Invoice " + id + ")", File.ReadAllText(saved + ".pdf"));
                 }
