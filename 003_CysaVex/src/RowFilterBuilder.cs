@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
+using System.Text.RegularExpressions;
 
 public static class RowFilterBuilder
 {
@@ -50,7 +51,9 @@ public static class RowFilterBuilder
                 filterStr += " AND ";
             }
             filterStr += "(false";
-            string value = values[s];
+            // A quote is doubled and the LIKE pattern's own characters are bracketed, so the term is
+            // matched as typed.
+            string value = Regex.Replace(values[s].Replace("'", "''"), @"[\[\]*%]", "[$0]");
             // A row passes a group when the term is found in one of its columns, read as text. With
             // no columns, each term still yields a group, "(false) ", that no row passes.
             for (int coloumnNumber = 0; coloumnNumber < coloumnsString.Length; coloumnNumber++)

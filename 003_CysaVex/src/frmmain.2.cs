@@ -101,7 +101,7 @@ namespace CysaVex
                         // suffix. True is returned whatever that call produced.
                         if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
                         {
-                            if (IseARsiv && TYPE == "XML")
+                            if (IseARsiv)
                             {
                                 await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_BILGI_FISI", TYPE, IseARsiv);
                                 return true;
@@ -170,11 +170,13 @@ namespace CysaVex
                 {
                 }
 
-                // A null Data makes FromBase64String throw ArgumentNullException. This branch does
-                // not check Data the way the save branches do.
-                System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
+                // Without Data nothing is written or opened, and false is returned below.
+                if (!string.IsNullOrEmpty(edocument.Data))
+                {
+                    System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
 
-                await this.pdfViewer.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+                    await this.pdfViewer.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+                }
 
                 // Closes the loading dialog that the caller opened. The save branches leave it
                 // open.
@@ -206,7 +208,7 @@ namespace CysaVex
 
                     if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
                     {
-                        if (IseARsiv && TYPE == "XML")
+                        if (IseARsiv)
                         {
                             await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_BILGI_FISI"), TYPE, IseARsiv);
                             return true;
@@ -238,9 +240,8 @@ namespace CysaVex
 
             if ((int)documentOutputType == 1 || (int)documentOutputType == 3 || (int)documentOutputType == 5)
             {
-                // The guard tests FileName but the request passes SavePath. An empty FileName
-                // skips the request entirely and the method returns false.
-                if (!string.IsNullOrEmpty(FileName))
+                // An empty SavePath skips the request entirely and the method returns false.
+                if (!string.IsNullOrEmpty(SavePath))
                     if (IseARsiv)
                     {
                         edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
@@ -262,7 +263,7 @@ namespace CysaVex
 
                     if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
                     {
-                        if (IseARsiv && TYPE == "XML")
+                        if (IseARsiv)
                         {
                             await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_IRSALIYE_FISI", TYPE, IseARsiv);
                             return true;
@@ -310,9 +311,12 @@ namespace CysaVex
                 {
                 }
 
-                System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
+                if (!string.IsNullOrEmpty(edocument.Data))
+                {
+                    System.IO.File.WriteAllBytes(Server.ApiServer.ApiPath.PdfOutDataPath(), Convert.FromBase64String(edocument.Data));
 
-                await this.pdfViewer.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+                    await this.pdfViewer.OpenFileAsync(Server.ApiServer.ApiPath.PdfOutDataPath(), "");
+                }
 
                 LoadingCircleDialog.CloseLoad();
             }
@@ -340,7 +344,7 @@ namespace CysaVex
 
                     if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
                     {
-                        if (IseARsiv && TYPE == "XML")
+                        if (IseARsiv)
                         {
                             await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_IRSALIYE_FISI"), TYPE, IseARsiv);
                             return true;
@@ -499,17 +503,17 @@ namespace CysaVex
         private void ShowRawDataButton_Click(object sender, EventArgs e)
         {
             // Tab 0 uses the incoming grid and m_RawData, tab 1 the outgoing grid and
-            // m_AliciRawData. Each list is indexed by grid row, so it must stay in the same order
-            // as its grid's rows.
+            // m_AliciRawData. Each list is indexed by the row's place in its table, so it must stay
+            // in the same order as the table's rows, whatever the search leaves in the grid.
             if (tabControl.SelectedIndex == 0)
             {
                 if (dgvInvoices.SelectedRows.Count > 0)
-                    textEditorControlEx1.Text = m_RawData[this.dgvInvoices.SelectedRows[0].Index].Value;
+                    textEditorControlEx1.Text = m_RawData[invoiceListIntegratorTable.Rows.IndexOf(((DataRowView)this.dgvInvoices.SelectedRows[0].DataBoundItem).Row)].Value;
             }
             else if (tabControl.SelectedIndex == 1)
             {
                 if (dgvArchive.SelectedRows.Count > 0)
-                    textEditorControlEx1.Text = m_AliciRawData[this.dgvArchive.SelectedRows[0].Index].Value;
+                    textEditorControlEx1.Text = m_AliciRawData[invoiceListArchiveTable.Rows.IndexOf(((DataRowView)this.dgvArchive.SelectedRows[0].DataBoundItem).Row)].Value;
             }
         }
 
@@ -523,13 +527,12 @@ namespace CysaVex
                     foreach (DataGridViewRow faturas in GelenFaturalar)
                     {
                         int EttnUretimYeri = 1;
-                        string faturaEttn = "";
+                        string faturaEttn = faturas.Cells[5].Value.ToString().Trim();
                         string profileId = "";
                         string faturaNo = "";
 
-                        // The cells are read only when We9M81Q6t is empty and exactly one row is
-                        // selected. In every other case faturaEttn stays "" and new Guid("")
-                        // throws FormatException.
+                        // The other cells are read only when We9M81Q6t is empty and exactly one row
+                        // is selected; the ETTN is read from every selected row.
                         if (string.IsNullOrEmpty(We9M81Q6t))
                         {
                             if (dgvInvoices.SelectedRows.Count == 1)

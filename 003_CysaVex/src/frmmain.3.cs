@@ -84,9 +84,9 @@ namespace CysaVex
         /// </summary>
         private async Task<GetInvoiceListRes> GetInvoiceListAsync(DocumentDirection documentDirection, DateTime _startdate, DateTime _enddate)
         {
-            // The result of Test is ignored, so a failed sign-in still reaches the next line and
-            // accessToken may be null there.
-            await Test();
+            // A failed sign-in gives no list.
+            if (!await Test())
+                return null;
             invoiceApi = new InvoiceApi(apiBaseUrl, accessToken.AccessToken);
             var getInvoiceListReq = new GetInvoiceListReq
             {
@@ -105,7 +105,8 @@ namespace CysaVex
 
         private async Task<GetEArchiveInvoiceListResults> GetArchiveInvoiceListAsync(DateTime _startdate,DateTime _enddate)
         {
-            await Test();
+            if (!await Test())
+                return null;
             earchiveApi = new Renvobex.Bellavex.Integration.SydaBex.Api.Api.EArchiveApi(apiBaseUrl, accessToken.AccessToken);
             var getInvoiceListReq = new GetEArchiveInvoiceListParams
             {

@@ -41,8 +41,7 @@ public partial class frmmain : Form
             }
 
 
-            // Only this branch creates a directory. A non-empty SavePath becomes a subfolder of
-            // TMP and is created on demand.
+            // A non-empty SavePath becomes a subfolder of TMP and is created on demand.
             if (SavePath != "")
             {
                 if (!Directory.Exists(Application.StartupPath + "\\TMP\\" + SavePath))
@@ -57,8 +56,9 @@ public partial class frmmain : Form
             }
             else
             {
-                // FileName is ignored here. TMP itself is not created, so the write fails if that
-                // folder is missing.
+                // FileName is ignored here. TMP itself is created when missing.
+                if (!Directory.Exists(Application.StartupPath + "\\TMP"))
+                    Directory.CreateDirectory(Application.StartupPath + "\\TMP");
                 File.WriteAllBytes(Application.StartupPath + "\\TMP\\" + ETTN.ToString() + ".pdf", _htmlToPdf);
             }
 
@@ -95,6 +95,8 @@ public partial class frmmain : Form
                     File.WriteAllBytes(Application.StartupPath + "\\TMP\\" + SavePath + "\\" + ETTN.ToString() + ".pdf", _htmlToPdf);
             }
             else {
+                if (!Directory.Exists(Application.StartupPath + "\\TMP"))
+                    Directory.CreateDirectory(Application.StartupPath + "\\TMP");
                 File.WriteAllBytes(Application.StartupPath + "\\TMP\\" + ETTN.ToString() + ".pdf", _htmlToPdf);
             }
 

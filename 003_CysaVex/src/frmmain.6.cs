@@ -118,21 +118,21 @@ namespace CysaVex
                 if (radioButton1.Checked || radioButton3.Checked)
                 {
                     // Outgoing rows come from two lists, regular invoices and then archive
-                    // invoices, both added to invoiceListArchiveTable. Their count is the sum of both lists.
+                    // invoices, both added to invoiceListArchiveTable. Their count is the sum of both lists;
+                    // a list that a failed sign-in did not give adds no rows.
                     var sentInvoices = await GetInvoiceListAsync(DocumentDirection.Outgoing, fdate.dtstart.Value, fdate.dtend.Value);
-                    for (int index = 0; index < sentInvoices.InvoiceList.Count; index++)
+                    for (int index = 0; index < (sentInvoices?.InvoiceList.Count ?? 0); index++)
                     {
                         var invoice = sentInvoices.InvoiceList[index];
                         invoiceListIntegratorRow = invoiceListArchiveTable.NewRow();
-                        // For outgoing invoices the party columns hold SenderTitle and SenderVkn,
-                        // while incoming rows use ReceiverTitle and ReceiverVkn under the same
-                        // column names.
+                        // The party columns hold the other party: the receiver for outgoing
+                        // invoices, the sender for incoming ones.
                         invoiceListIntegratorRow[GetString(426)] = invoice.UUID;
                         invoiceListIntegratorRow[GetString(438)] = invoice.ID;
                         invoiceListIntegratorRow[GetString(458)] = invoice.IssueDate;
                         invoiceListIntegratorRow[GetString(472)] = invoice.ProfileID;
-                        invoiceListIntegratorRow[GetString(496)] = invoice.SenderTitle;
-                        invoiceListIntegratorRow[GetString(510)] = invoice.SenderVkn;
+                        invoiceListIntegratorRow[GetString(496)] = invoice.ReceiverTitle;
+                        invoiceListIntegratorRow[GetString(510)] = invoice.ReceiverVkn;
                         invoiceListIntegratorRow[GetString(520)] = invoice.Status;
                         invoiceListIntegratorRow[GetString(536)] = invoice.PayableAmount;
                         invoiceListArchiveTable.Rows.Add(invoiceListIntegratorRow);
@@ -140,7 +140,7 @@ namespace CysaVex
                     }
 
                     var archiveInvoices = await GetEArchiveInvoiceListAsync(DocumentDirection.Outgoing, fdate.dtstart.Value, fdate.dtend.Value);
-                    for (int index = 0; index < archiveInvoices.EarchiveInvoices.Count; index++)
+                    for (int index = 0; index < (archiveInvoices?.EarchiveInvoices.Count ?? 0); index++)
                     {
                         var invoice = archiveInvoices.EarchiveInvoices[index];
                         invoiceListIntegratorRow = invoiceListArchiveTable.NewRow();
@@ -176,8 +176,8 @@ namespace CysaVex
                             invoiceListIntegratorRow[GetString(438)] = invoice.ID;
                             invoiceListIntegratorRow[GetString(458)] = invoice.IssueDate;
                             invoiceListIntegratorRow[GetString(472)] = invoice.ProfileID;
-                            invoiceListIntegratorRow[GetString(496)] = invoice.ReceiverTitle;
-                            invoiceListIntegratorRow[GetString(510)] = invoice.ReceiverVkn;
+                            invoiceListIntegratorRow[GetString(496)] = invoice.SenderTitle;
+                            invoiceListIntegratorRow[GetString(510)] = invoice.SenderVkn;
                             invoiceListIntegratorRow[GetString(520)] = invoice.Status;
                             invoiceListIntegratorRow[GetString(536)] = invoice.PayableAmount;
                             invoiceListIntegratorTable.Rows.Add(invoiceListIntegratorRow);

@@ -24,7 +24,7 @@ namespace CysaVex
                     if (tabControl.SelectedIndex == 0)
                     {
                         // Only the first selected row is previewed. With no selection, or an empty
-                        // cell, the exception is swallowed below.
+                        // cell, the exception's message is shown below.
                         documentID = selectedRows[0].Cells["DocumentId"].Value.ToString();
                         // Any value containing "1" sets the flag, so "10" and "1" both count.
                         documentFlag = selectedRows[0].Cells["useprint"].Value.ToString().Contains("1");
@@ -58,8 +58,9 @@ namespace CysaVex
                         pdfViewer.Open(sp.ByJRYeieaQ + sp.pDpRKyGgTR);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

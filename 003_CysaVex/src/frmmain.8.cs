@@ -37,8 +37,8 @@ namespace CysaVex
 					string FilePath = "";
 					string FileType = "";
 
-					// A null cell or a malformed date or Guid throws here, which ends both loops;
-					// the finally block still re-enables the controls.
+					// A null cell or a malformed date or Guid throws here, which ends both loops
+					// and shows the error; the finally block still re-enables the controls.
 					EntryId = r.Cells["ENTRY_ID"].Value.ToString();
 					bool isClosedFund = r.Cells["Category"].Value.ToString() == "CLOSED";
 					var dt = Convert.ToDateTime(r.Cells["ENTRY_DATE"].Value.ToString());
@@ -76,7 +76,7 @@ namespace CysaVex
 					{
 						if (storageMode == "FTP")
 						{
-							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "pdf", false);
+							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "pdf", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{
@@ -148,6 +148,7 @@ namespace CysaVex
 			}
 			catch (Exception g_)
 			{
+				MessageBox.Show(g_.Message);
 			}
 			finally
 			{

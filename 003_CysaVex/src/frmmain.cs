@@ -192,6 +192,9 @@ namespace CysaVex
             // the previously selected file carries over.
             sp.RxORbAUGpw = "";
             sp.JCMRoxCh1O = "";
+            // A filter that empties the list leaves no selected entry to open.
+            if (wRpitEGTJCwLPQAxBcu(lstFiles) == null)
+                return;
             // The full path is rebuilt from the folder and the bare list entry, because entries
             // were stored without folder or extension. Example: lastPath "C:\inv" with entry "A1"
             // gives "C:\inv\A1.pdf".
@@ -202,13 +205,13 @@ namespace CysaVex
             }
         }
         /// <summary>
-        /// Rebuilds the visible list from listarchiveft, which must already be filled by opening a
-        /// folder. An empty search box restores every entry; otherwise only entries that pass the
-        /// match test are added back.
+        /// Rebuilds the visible list from listarchiveft, which opening a folder fills; before that the
+        /// list stays empty. An empty search box restores every entry; otherwise only entries that
+        /// pass the match test are added back.
         /// </summary>
         private void FilterFileList()
         {
-            List<string> files = listarchiveft.ToList();
+            List<string> files = (listarchiveft ?? new string[0]).ToList();
             V2nQ8UGAbRjUlGU0iRn(lstFiles);
             ztyKAOGqjhxPSKt11hN(b8vGUgGg11lW5aGHUGS(lstFiles));
             if (xtpuAjGpDXQQiEivQYS(vVyKJkGI45ssNjCF0Wg(txtSearch)))
@@ -246,9 +249,10 @@ namespace CysaVex
                 _enddate = fdate.şuanTarih;
                 var earchiveList = await GetEArchiveInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
             }
-            // This runs after both fetches and reads the token obtained by LoginAsync, so it
-            // expects a login to have happened during one of the calls above.
-            invoiceListTaxIdtypeCode = (string)DlwigqGgEkgafX054CJ(integrationServiceSoapClient, LCpCtQGyCWxsKGHauUQ(accessToken));
+            // This runs after both fetches and reads the token obtained by LoginAsync; with no
+            // token, as when no sign-in was made, it is skipped.
+            if (accessToken != null)
+                invoiceListTaxIdtypeCode = (string)DlwigqGgEkgafX054CJ(integrationServiceSoapClient, LCpCtQGyCWxsKGHauUQ(accessToken));
         }
 
         private void txtSearch_TextChanged(object o, EventArgs @as)
@@ -346,10 +350,11 @@ namespace CysaVex
         private async Task<GetEArchiveInvoiceListResults> GetEArchiveInvoiceListAsync(DocumentDirection documentDirection, DateTime _startdate, DateTime _enddate)
         {
             // This checks earchiveApi, which LoginAsync creates together with invoiceApi, so a
-            // login made for one list also serves the other.
+            // login made for one list also serves the other. A failed login gives no list.
             if (earchiveApi is null)
             {
-                await LoginAsync().ConfigureAwait(false);
+                if (!await LoginAsync().ConfigureAwait(false))
+                    return null;
             }
             var earchivesList = await earchiveApi.GetInvoiceList(new GetEArchiveInvoiceListParams()
             {

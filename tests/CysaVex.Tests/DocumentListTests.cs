@@ -45,6 +45,9 @@ namespace CysaVex.Tests
                 Assert.Equal(3, Rows(host, "dgvArchive"));
                 Assert.Equal(new[] { "#11416", "#11456" }, host.Get(() => host.Control<TabControl>("tabControl").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray()));
                 Assert.Equal("TED2026000000417", host.Get(() => host.Control<DataGridView>("dgvInvoices").Rows[1].Cells[4].Value));
+                // The party columns hold the other party: the sender of an incoming invoice, the receiver of an outgoing one.
+                Assert.Equal("TEDARIK GIDA A.S.", host.Get(() => host.Control<DataGridView>("dgvInvoices").Rows[1].Cells["Comments"].Value));
+                Assert.Equal("9876543210", host.Get(() => host.Field<System.Data.DataTable>("invoiceListArchiveTable").Rows[0]["#510"]));
                 Assert.True(File.Exists(TokenFile));
 
                 host.Click("toolStripButton2");
@@ -83,6 +86,7 @@ namespace CysaVex.Tests
                 Assert.Equal(1, search("TED"));
                 Assert.Equal(1, search("ORN&1180"));
                 Assert.Equal(0, search("ORN&354"));
+                Assert.Equal(0, search("D'OR*["));
                 Assert.Equal(2, search(""));
                 host.Do(() => host.Control<TabControl>("tabControl").SelectedIndex = 1);
                 Assert.Equal(1, search("AYSE%20YILMAZ&118"));
@@ -97,10 +101,14 @@ namespace CysaVex.Tests
             {
                 host.Click("toolStripButton2");
                 host.AnswerDateDialog(From, To);
-                Assert.Contains("Invalid email or password", host.AnswerMessageBox());
+                // Each of the three lists signs in, and each refusal is shown.
+                for (int i = 0; i < 3; i++)
+                    Assert.Contains("Invalid email or password", host.AnswerMessageBox());
+                Assert.True(host.WaitFor(() => host.Control<Label>("label1").Text == "#11302" + 0 + "#11368" + 0));
                 Assert.Equal(0, Rows(host, "dgvInvoices"));
                 Assert.Equal(0, Rows(host, "dgvArchive"));
                 Assert.False(File.Exists(TokenFile));
+                Assert.Empty(host.Errors);
             }
         }
 
@@ -145,6 +153,10 @@ namespace CysaVex.Tests
             File.WriteAllText(Path.Combine(folder, "B-2.pdf"), "%PDF-1.4");
             using (var host = new FormHost())
             {
+                // Before any folder is open there is nothing to list, and the busy window closes again.
+                host.Do(() => host.Field<ContextMenuStrip>("contextMenuStrip").Items["toolStripMenuItem3"].PerformClick());
+                System.Threading.Thread.Sleep(1000);
+                Assert.False(host.Get(() => LoadingIndicator.WinForms.LoadingCircleDialog.IsShown));
                 host.Click("toolStripButton1");
                 host.AnswerFolderDialog(folder);
                 Assert.True(host.WaitFor(() => host.Control<ListBox>("lstFiles").Items.Count == 2));

@@ -60,6 +60,16 @@ namespace CysaVex.Tests
                     Assert.Equal(ApiPath.PdfOutDataPath(), host.Get(() => host.Control<PdfViewer>("pdfViewer").FilePath));
                     Assert.Contains("(Invoice " + id + ")", File.ReadAllText(ApiPath.PdfOutDataPath()));
                 }
+
+                // With several rows selected each one is previewed in turn.
+                host.Do(() =>
+                {
+                    host.Control<PdfViewer>("pdfViewer").CloseDocument();
+                    host.Control<TabControl>("tabControl").SelectedIndex = 0;
+                    host.Control<DataGridView>("dgvInvoices").SelectAll();
+                });
+                host.Click("toolStripButton4");
+                Assert.True(host.WaitFor(() => host.Control<PdfViewer>("pdfViewer").IsDocumentLoaded));
                 Assert.Empty(host.Errors);
             }
         }
@@ -95,6 +105,11 @@ namespace CysaVex.Tests
                 Select(host, 1, 2);
                 Menu(host, "toolStripMenuItem2");
                 Assert.Contains("<cbc:ID>CYA2026000000007</cbc:ID>", host.Get(() => host.Control<TextEditorControlEx>("textEditorControlEx1").Text));
+                // A search that leaves another row first still shows that row's own document.
+                host.Do(() => host.Control<TextBox>("txtSearch").Text = "CYS2026000000022");
+                Select(host, 1, 0);
+                Menu(host, "toolStripMenuItem2");
+                Assert.Contains("<cbc:ID>CYS2026000000022</cbc:ID>", host.Get(() => host.Control<TextEditorControlEx>("textEditorControlEx1").Text));
             }
         }
 
@@ -167,6 +182,45 @@ namespace CysaVex.Tests
                     .Invoke(host.Form, new object[] { StandIn.Email, StandIn.Password, StandIn.Identity, ettn.ToString(), "", "", "XML", false }));
                 Assert.Equal("", host.Field<string>("We9M81Q6t"));
                 Assert.Equal("kept", File.ReadAllText(existing));
+            }
+        }
+
+        [Fact]
+        public void FetchNamesArchiveFilesBySuffixMakesAMissingTmpAndPreviewsNothingWithoutData()
+        {
+            using (var host = DocumentListTests.Start())
+            {
+                var ettn = Guid.Parse("6f1c2a10-0b0e-4c4e-9a51-1d2f3a4b5c03");
+                string tmp = Path.Combine(Application.StartupPath, "TMP");
+                if (Directory.Exists(tmp)) Directory.Delete(tmp, true);
+                // Without a SavePath the PDF goes straight into TMP, which is made when missing.
+                Assert.True(Call<bool>(host, "GetInvoiceDocumentAsync", DocumentDirection.Outgoing, DocumentOutputType.Pdf, ettn, "", "name", "pdf", false));
+                Assert.Contains("(Invoice CYS2026000000021)", File.ReadAllText(Path.Combine(tmp, ettn + ".pdf")));
+
+                Assert.True(Call<bool>(host, "GetInvoiceDocumentAsync", DocumentDirection.Outgoing, DocumentOutputType.Pdf, ettn, "arsiv", "name", "txt", true));
+                Assert.True(File.Exists(Path.Combine(tmp, "arsiv", ettn + "-ARSIV_BILGI_FISI.txt")));
+                Assert.True(Call<bool>(host, "GetDespatchDocumentAsync", DocumentDirection.Outgoing, DocumentOutputType.Pdf, ettn, "arsiv", "name", "txt", true));
+                Assert.True(File.Exists(Path.Combine(tmp, "arsiv", ettn + "-ARSIV_IRSALIYE_FISI.txt")));
+
+                foreach (var method in new[] { "GetInvoiceDocumentAsync", "GetDespatchDocumentAsync" })
+                    Assert.False(Call<bool>(host, method, DocumentDirection.Incoming, DocumentOutputType.Html, Guid.NewGuid(), "", "", "XML", false));
+                Assert.False(host.Get(() => host.Control<PdfViewer>("pdfViewer").IsDocumentLoaded));
+            }
+        }
+
+        [Fact]
+        public void BulkSaveShowsTheErrorThatStopsIt()
+        {
+            StandIn.Start();
+            Settings.Write(Settings.StandInValues.With("StorageMode", "FTP").With("SoapPassword", "wrong"));
+            using (var host = new FormHost())
+            {
+                DocumentListTests.Load(host, 2, 3);
+                host.Do(() => host.Form.BeginInvoke(new Action(() => host.Control<Button>("button1").PerformClick())));
+                Assert.Contains("Invalid corporate code, user name or password", host.AnswerMessageBox());
+                Assert.True(host.WaitFor(() => host.Control<Button>("button1").Enabled));
+                Assert.Equal("Print", host.Get(() => host.Control<Button>("button1").Text));
+                Assert.Empty(host.Errors);
             }
         }
 
