@@ -3,8 +3,8 @@ using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 
 /// <summary>
-/// The file name differs from the type name. Numbers run from 1 to 14 with no gaps and do not match
-/// the 10, 20, 30 error numbers of the other result enums.
+/// Numbers run from 1 to 14 with no gaps and do not match the 10, 20, 30 error numbers of the other
+/// result enums.
 /// </summary>
 [JsonConverter(typeof(StringEnumConverter))]
 public enum SendInvoiceMethodReturnStatusEfatura
