@@ -68,9 +68,7 @@ namespace Renvobex.Bellavex.Integration.SydaBex
             // callers never get a failed token from here.
             if (res?.IsSuccessed != true)
             {
-                var message = "Servis sağlayıcısı token alma işlemi başarısız oldu";
-
-                throw new ApplicationException(message);
+                throw new ApplicationException("Servis sağlayıcısı token alma işlemi başarısız oldu");
             }
 
             return new AccessToken

@@ -11,12 +11,12 @@ namespace Renvobex.Bellavex.Integration.SydaBex
     public class SydaBexInvoiceService
     {
         private readonly SydaBexAuthService _authSvc;
-        public string _apiUrl { get; }
+        public string ApiUrl { get; }
 
         public SydaBexInvoiceService(SydaBexAuthService authSvc, string apiUrl)
         {
             _authSvc = authSvc;
-            _apiUrl = apiUrl;
+            ApiUrl = apiUrl;
         }
 
         /// <summary>
@@ -32,9 +32,7 @@ namespace Renvobex.Bellavex.Integration.SydaBex
                 throw new ApplicationException("Servis sağlayıcısı token alma işlemi başarısız oldu");
             }
 
-            var accessToken = accessTokenObj.Token;
-
-            return accessToken;
+            return accessTokenObj.Token;
         }
 
         /// <summary>
@@ -46,7 +44,7 @@ namespace Renvobex.Bellavex.Integration.SydaBex
             var accessToken = await GetAccessTokenAsync(credentials, cancellationToken);
 
 
-            var eInvoiceApi = new InvoiceApi(_apiUrl, accessToken);
+            var eInvoiceApi = new InvoiceApi(ApiUrl, accessToken);
             var req = new GetInvoiceListReq
             {
                 DocumentDirection = documentDirection,                
@@ -91,7 +89,7 @@ namespace Renvobex.Bellavex.Integration.SydaBex
 
             string accessToken = await GetAccessTokenAsync(credentials, cancellationToken);
 
-            var eInvoiceApi = new InvoiceApi(_apiUrl, accessToken);
+            var eInvoiceApi = new InvoiceApi(ApiUrl, accessToken);
             // Binary content is requested compressed, so each returned entry holds compressed data
             // in the chosen output type.
             var req = new GetInvoiceReq
