@@ -62,7 +62,7 @@ namespace CysaVex
 					{
 						if (storageMode == "FTP")
 						{
-							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "txt", isClosedFund);
+							DownloadDocument(soapUserName, soapPassword, soapIdentifier, EntryId, FilePath, FileType, "txt", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{
@@ -76,7 +76,7 @@ namespace CysaVex
 					{
 						if (storageMode == "FTP")
 						{
-							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "pdf", isClosedFund);
+							DownloadDocument(soapUserName, soapPassword, soapIdentifier, EntryId, FilePath, FileType, "pdf", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{
@@ -121,7 +121,7 @@ namespace CysaVex
 					{
 						if (storageMode == "FTP")
 						{
-							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "txt", isClosedFund);
+							DownloadDocument(soapUserName, soapPassword, soapIdentifier, EntryId, FilePath, FileType, "txt", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{
@@ -135,7 +135,7 @@ namespace CysaVex
 					{
 						if (storageMode == "FTP")
 						{
-							DownloadDocument(sourceHost, sourceUser, sourcePassword, EntryId, FilePath, FileType, "pdf", isClosedFund);
+							DownloadDocument(soapUserName, soapPassword, soapIdentifier, EntryId, FilePath, FileType, "pdf", isClosedFund);
 						}
 						else if (storageMode == "SharePoint")
 						{

@@ -23,7 +23,7 @@ namespace CysaVex
         /// holds the search box, the file list, the two grids on the tabs (0 incoming, 1 outgoing)
         /// and the save controls; the right side the PDF viewer, the web browser and the raw data.
         /// </summary>
-        private void BSAOxEGfRkq1pVtLN49()
+        private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.toolStrip = new System.Windows.Forms.ToolStrip();

@@ -31,23 +31,23 @@ namespace CysaVex
     public partial class frmmain : Form
     {
         /// <summary>
-        /// Fetches one invoice by ETTN and either writes it to disk, hands it on to CTCmlzSIK for a
+        /// Fetches one invoice by ETTN and either writes it to disk, hands it on to WriteRestDocumentAsync for a
         /// non-XML TYPE, or loads it into the PDF viewer, depending on documentOutputType. Returns
         /// false only when the service gave no Data.
         /// </summary>
         private async System.Threading.Tasks.Task<bool> GetInvoiceDocumentAsync(DocumentDirection documentDirection, DocumentOutputType documentOutputType, System.Guid ETTN, string SavePath = "", string FileName = "", string TYPE = "XML", bool IseARsiv = false)
         {
-            this.CYIYjdHor();
+            this.EnsureSoapTicket();
             var edocument = new InvoiceInfoResult();
 
             // Output types 1, 3 and 5 share the save-to-disk path, 2 is the in-app PDF preview,
             // and every other value falls through to the final else.
             if ((int)documentOutputType == 1 || (int)documentOutputType == 3 || (int)documentOutputType == 5)
             {
-                // With no value in We9M81Q6t the document is fetched and written here. Otherwise
+                // With no value in callbackTicket the document is fetched and written here. Otherwise
                 // the callback variant is called with "queryresponse" and the method returns true
                 // without writing anything itself.
-                if (string.IsNullOrEmpty(this.We9M81Q6t))
+                if (string.IsNullOrEmpty(this.callbackTicket))
                 {
                     // SavePath takes precedence over FileName. If both are empty no request is
                     // made and edocument stays the freshly constructed instance.
@@ -55,7 +55,7 @@ namespace CysaVex
                         if (IseARsiv)
                         {
                             edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
-                            FIi8lS1j3,
+                            soapTicket,
                             ETTN.ToString(),
                             SavePath,
                             System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"),
@@ -64,7 +64,7 @@ namespace CysaVex
                         else
                         {
                             edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
-                            FIi8lS1j3,
+                            soapTicket,
                             ETTN.ToString(),
                             SavePath,
                             System.String.Format(salesVKN + "-BILGI_FISI"),
@@ -74,7 +74,7 @@ namespace CysaVex
                         if (IseARsiv)
                         {
                             edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
-                            FIi8lS1j3,
+                            soapTicket,
                             ETTN.ToString(),
                             FileName,
                             System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"),
@@ -83,7 +83,7 @@ namespace CysaVex
                         else
                         {
                             edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
-                            FIi8lS1j3,
+                            soapTicket,
                             ETTN.ToString(),
                             FileName,
                             System.String.Format(salesVKN + "-BILGI_FISI"),
@@ -93,22 +93,22 @@ namespace CysaVex
                     if (!string.IsNullOrEmpty(edocument.Data))
                     {
                         // Decoding runs before the TYPE check, so malformed Base64 throws
-                        // FormatException even when the bytes are then handed to CTCmlzSIK instead
+                        // FormatException even when the bytes are then handed to WriteRestDocumentAsync instead
                         // of being written.
                         var convert = System.Convert.FromBase64String(edocument.Data);
 
-                        // Any TYPE other than XML is delegated to CTCmlzSIK with the matching
+                        // Any TYPE other than XML is delegated to WriteRestDocumentAsync with the matching
                         // suffix. True is returned whatever that call produced.
                         if (!string.IsNullOrEmpty(TYPE) && TYPE != "XML")
                         {
                             if (IseARsiv)
                             {
-                                await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_BILGI_FISI", TYPE, IseARsiv);
+                                await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_BILGI_FISI", TYPE, IseARsiv);
                                 return true;
                             }
                             else
                             {
-                                await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-BILGI_FISI", TYPE, IseARsiv);
+                                await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-BILGI_FISI", TYPE, IseARsiv);
                                 return true;
                             }
                         }
@@ -138,12 +138,12 @@ namespace CysaVex
                     // The callback request always uses the non-ARSIV suffix, whatever IseARsiv
                     // says.
                     edocument = this.integrationServiceSoapClient.GetInvoiceAJsonCallback(
-                                        FIi8lS1j3,
+                                        soapTicket,
                                         ETTN.ToString(),
                                         SavePath,
                                         System.String.Format(salesVKN + "-BILGI_FISI"),
                                         System.String.Format(salesVKN + "-BILGI_FISI"),
-                                        We9M81Q6t,
+                                        callbackTicket,
                                         "queryresponse");
 
                     return true;
@@ -154,7 +154,7 @@ namespace CysaVex
                 // The preview always requests the ARSIV suffix and always writes to the single
                 // shared PdfOutDataPath file, so each preview overwrites the previous one.
                 edocument = this.integrationServiceSoapClient.GetInvoiceReadOnlyAJson(
-                FIi8lS1j3, ETTN.ToString(),
+                soapTicket, ETTN.ToString(),
                 Server.ApiServer.ApiPath.PdfOutDataPath(),
                 $"{salesVKN}-ARSIV_BILGI_FISI",
                 System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"));
@@ -190,14 +190,14 @@ namespace CysaVex
                     if (IseARsiv)
                     {
                         edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
-                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        soapTicket, ETTN.ToString(), SavePath,
                         System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"),
                         System.String.Format(salesVKN + "-ARSIV_BILGI_FISI"));
                     }
                     else
                     {
                         edocument = this.integrationServiceSoapClient.GetInvoiceAJson(
-                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        soapTicket, ETTN.ToString(), SavePath,
                         System.String.Format(salesVKN + "-BILGI_FISI"),
                         System.String.Format(salesVKN + "-BILGI_FISI"));
                     }
@@ -210,12 +210,12 @@ namespace CysaVex
                     {
                         if (IseARsiv)
                         {
-                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_BILGI_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_BILGI_FISI"), TYPE, IseARsiv);
                             return true;
                         }
                         else
                         {
-                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-BILGI_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-BILGI_FISI"), TYPE, IseARsiv);
                             return true;
                         }
                     }
@@ -235,7 +235,7 @@ namespace CysaVex
         /// </summary>
         private async System.Threading.Tasks.Task<bool> GetDespatchDocumentAsync(DocumentDirection documentDirection, DocumentOutputType documentOutputType, System.Guid ETTN, string SavePath = "", string FileName = "", string TYPE = "XML", bool IseARsiv = false)
         {
-            this.CYIYjdHor();
+            this.EnsureSoapTicket();
             var edocument = new InvoiceInfoResult();
 
             if ((int)documentOutputType == 1 || (int)documentOutputType == 3 || (int)documentOutputType == 5)
@@ -245,14 +245,14 @@ namespace CysaVex
                     if (IseARsiv)
                     {
                         edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
-                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        soapTicket, ETTN.ToString(), SavePath,
                         System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"),
                         System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"));
                     }
                     else
                     {
                         edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
-                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        soapTicket, ETTN.ToString(), SavePath,
                         System.String.Format(salesVKN + "-IRSALIYE_FISI"),
                         System.String.Format(salesVKN + "-IRSALIYE_FISI"));
                     }
@@ -265,12 +265,12 @@ namespace CysaVex
                     {
                         if (IseARsiv)
                         {
-                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_IRSALIYE_FISI", TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_IRSALIYE_FISI", TYPE, IseARsiv);
                             return true;
                         }
                         else
                         {
-                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, "-IRSALIYE_FISI", TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-IRSALIYE_FISI", TYPE, IseARsiv);
                             return true;
                         }
                     }
@@ -295,7 +295,7 @@ namespace CysaVex
                 // The despatch preview likewise always uses the ARSIV suffix and the shared
                 // PdfOutDataPath file.
                 edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
-                FIi8lS1j3, ETTN.ToString(),
+                soapTicket, ETTN.ToString(),
                 Server.ApiServer.ApiPath.PdfOutDataPath(),
                 System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"),
                 System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"));
@@ -326,14 +326,14 @@ namespace CysaVex
                     if (IseARsiv)
                     {
                         edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
-                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        soapTicket, ETTN.ToString(), SavePath,
                         System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"),
                         System.String.Format(salesVKN + "-ARSIV_IRSALIYE_FISI"));
                     }
                     else
                     {
                         edocument = this.integrationServiceSoapClient.GetDespatchAdviceA2(
-                        FIi8lS1j3, ETTN.ToString(), SavePath,
+                        soapTicket, ETTN.ToString(), SavePath,
                         System.String.Format(salesVKN + "-IRSALIYE_FISI"),
                         System.String.Format(salesVKN + "-IRSALIYE_FISI"));
                     }
@@ -346,12 +346,12 @@ namespace CysaVex
                     {
                         if (IseARsiv)
                         {
-                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_IRSALIYE_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_IRSALIYE_FISI"), TYPE, IseARsiv);
                             return true;
                         }
                         else
                         {
-                            await this.CTCmlzSIK(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-IRSALIYE_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-IRSALIYE_FISI"), TYPE, IseARsiv);
                             return true;
                         }
                     }
@@ -389,10 +389,10 @@ namespace CysaVex
                     return;
             }
 
-            // The value from hJ1wmKGJrQ4Z9Afsxxq is fetched only while We9M81Q6t is empty, then
+            // The value from hJ1wmKGJrQ4Z9Afsxxq is fetched only while callbackTicket is empty, then
             // reused for every later download.
-            if (We9M81Q6t == "")
-                We9M81Q6t = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, Identifier);
+            if (callbackTicket == "")
+                callbackTicket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, Identifier);
 
             // If TYPE matches neither of the two compared values, edocument stays null and is
             // passed on as null.
@@ -401,18 +401,18 @@ namespace CysaVex
             if (IseARsiv)
             {
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(624));
+                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, callbackTicket, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(624));
 
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, We9M81Q6t, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(576));
+                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, callbackTicket, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(576));
             }
             else
             {
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                    edocument = (InvoiceInfoResult)BfUwVCRq7FCPNM1s5tk(integrationServiceSoapClient, We9M81Q6t, ETTN);
+                    edocument = (InvoiceInfoResult)BfUwVCRq7FCPNM1s5tk(integrationServiceSoapClient, callbackTicket, ETTN);
 
                 if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                    edocument = (InvoiceInfoResult)CrWOOuRjwQ4feD3ljKu(integrationServiceSoapClient, We9M81Q6t, ETTN);
+                    edocument = (InvoiceInfoResult)CrWOOuRjwQ4feD3ljKu(integrationServiceSoapClient, callbackTicket, ETTN);
             }
 
             // The same bytes are kept raw for one TYPE and decoded to text for the other, so each
@@ -531,9 +531,9 @@ namespace CysaVex
                         string profileId = "";
                         string faturaNo = "";
 
-                        // The other cells are read only when We9M81Q6t is empty and exactly one row
+                        // The other cells are read only when callbackTicket is empty and exactly one row
                         // is selected; the ETTN is read from every selected row.
-                        if (string.IsNullOrEmpty(We9M81Q6t))
+                        if (string.IsNullOrEmpty(callbackTicket))
                         {
                             if (dgvInvoices.SelectedRows.Count == 1)
                             {
@@ -548,7 +548,7 @@ namespace CysaVex
 
                         // Mode 1 renders into the PDF viewer, mode 2 renders HTML into
                         // webBrowser1, and any other value shows a fixed notice page.
-                        if ((int)this.nqzHnHbBx == 1)
+                        if ((int)this.previewMode == 1)
                         {
                             // The viewer is closed synchronously before the fetch, which then
                             // reopens it on the new file.
@@ -556,7 +556,7 @@ namespace CysaVex
 
                             await GetInvoiceDocumentAsync(DocumentDirection.Incoming, DocumentOutputType.Html, new Guid(faturaEttn), "", m_TmpPath);
                         }
-                        else if ((int)this.nqzHnHbBx == 2)
+                        else if ((int)this.previewMode == 2)
                         {
                             // Every selected row writes to the same HTML path, so with several
                             // rows only the last one is left displayed.
@@ -581,7 +581,7 @@ namespace CysaVex
                     var GidenFaturalar = this.dgvArchive.SelectedRows;
                     foreach (DataGridViewRow faturas in GidenFaturalar)
                     {
-                        if ((int)this.nqzHnHbBx == 1)
+                        if ((int)this.previewMode == 1)
                         {
                             pdfViewer.CloseDocument();
 
@@ -589,7 +589,7 @@ namespace CysaVex
                             // token check.
                             await GetInvoiceDocumentAsync(DocumentDirection.Outgoing, DocumentOutputType.Html, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", m_TmpPath);
                         }
-                        else if ((int)this.nqzHnHbBx == 2)
+                        else if ((int)this.previewMode == 2)
                         {
                             await GetInvoiceDocumentAsync(DocumentDirection.Outgoing, DocumentOutputType.Pdf, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
                             webBrowser1.Navigate(Server.ApiServer.ApiPath.HtmlOutDataPath());

@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CysaVex.ALLEVEX;
-using ED32IiU9CyPQHGrTa5;
 using Foxit.PDF.Viewer;
 using Renvobex.Bellavex.Integration.SydaBex.Api.Model;
 using Server.ApiServer;
@@ -36,21 +35,21 @@ namespace CysaVex
         // The REST service's credentials: user (e-mail), password and customer identity.
         private string apiUserName = "";
         private string apiPassword = "";
-        private string apiAddress = "";
+        private string apiIdentifier = "";
 
         // The SOAP integration service's credentials: user name, password and corporate code.
-        private string sourceHost = "";
-        private string sourceUser = "";
-        private string sourcePassword = "";
+        private string soapUserName = "";
+        private string soapPassword = "";
+        private string soapIdentifier = "";
 
         /// <summary>The ticket of the SOAP service that the document fetches send.</summary>
-        private string FIi8lS1j3 = "";
+        private string soapTicket = "";
 
         /// <summary>The ticket that DownloadDocument keeps; while it is set the fetches take the callback form.</summary>
-        private string We9M81Q6t = "";
+        private string callbackTicket = "";
 
         /// <summary>The preview mode: 1 shows the PDF in the viewer, 2 the HTML in the web browser.</summary>
-        private int nqzHnHbBx = 1;
+        private int previewMode = 1;
 
         private List<KeyValuePair<string, string>> m_RawData = new List<KeyValuePair<string, string>>();
         private List<KeyValuePair<string, string>> m_AliciRawData = new List<KeyValuePair<string, string>>();
@@ -65,10 +64,10 @@ namespace CysaVex
         /// <summary>
         /// Signs in to the SOAP service with its credentials the first time a document is fetched.
         /// </summary>
-        private void CYIYjdHor()
+        private void EnsureSoapTicket()
         {
-            if (FIi8lS1j3 == "")
-                FIi8lS1j3 = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, sourceHost, sourceUser, sourcePassword);
+            if (soapTicket == "")
+                soapTicket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, soapUserName, soapPassword, soapIdentifier);
         }
 
         /// <summary>
@@ -77,7 +76,7 @@ namespace CysaVex
         /// under SavePath. Each file is named by the ETTN with the suffix after it, and TYPE as its
         /// extension. Without a SavePath, HTML goes to the shared HTML preview file.
         /// </summary>
-        private async Task CTCmlzSIK(DocumentDirection documentDirection, DocumentOutputType documentOutputType, Guid ETTN, string SavePath, string suffix, string TYPE, bool IseARsiv)
+        private async Task WriteRestDocumentAsync(DocumentDirection documentDirection, DocumentOutputType documentOutputType, Guid ETTN, string SavePath, string suffix, string TYPE, bool IseARsiv)
         {
             string type = TYPE.ToUpperInvariant();
             if (type == "PDF")
@@ -191,7 +190,7 @@ namespace CysaVex
         /// does, also where the file system does not.
         /// </summary>
         private static object Oe8Sy5GOJW5Pr1EukAx(object path, string pattern) => Directory.GetFiles((string)path).Where(f => f.EndsWith(pattern.TrimStart('*'), StringComparison.OrdinalIgnoreCase)).ToArray();
-        private static void hYeRhmG1itfBjZ8hH9d(vha4umw9oxq4LvnTkR o, string path) => o.SetFile(path);
+        private static void hYeRhmG1itfBjZ8hH9d(ViewerFile o, string path) => o.SetFile(path);
         private static void khyDuuG6morrwNF84l0(PdfViewer o, string path) => o.Open(path);
         private static void DXmqaRGE6CydID3NVIn(Control o) => o.CreateControl();
         private static void wBE2m9GNOMivoyeHObj(Control o, bool visible) => o.Visible = visible;

@@ -58,14 +58,14 @@ namespace CysaVex
                     m_RawData.Clear();
                     if (radioButton1.Checked || radioButton2.Checked)
                     {
-                        LoadIncomingDocuments(apiAddress, apiUserName, apiPassword, fdate.dtstart.Value, fdate.dtend.Value);
+                        LoadIncomingDocuments(apiIdentifier, apiUserName, apiPassword, fdate.dtstart.Value, fdate.dtend.Value);
                     }
 
                     invoiceListArchiveTable.Rows.Clear();
                     m_AliciRawData.Clear();
                     if (radioButton1.Checked || radioButton3.Checked)
                     {
-                        LoadOutgoingDocuments(apiAddress, apiUserName, apiPassword, fdate.dtstart.Value, fdate.dtend.Value);
+                        LoadOutgoingDocuments(apiIdentifier, apiUserName, apiPassword, fdate.dtstart.Value, fdate.dtend.Value);
                     }
 
                     dgvInvoices.DataSource = invoiceListIntegratorTable;

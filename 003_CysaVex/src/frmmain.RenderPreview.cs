@@ -38,7 +38,7 @@ namespace CysaVex
 
                     if (Document_Generation_Method == "PDFIUM")
                     {
-                        DownloadDocument(sourceHost, sourceUser, sourcePassword, documentID, IseARsiv: documentFlag);
+                        DownloadDocument(soapUserName, soapPassword, soapIdentifier, documentID, IseARsiv: documentFlag);
                     }
                     else if (Document_Generation_Method == "WKHTML2X")
                     {
@@ -49,13 +49,13 @@ namespace CysaVex
                     // The path is rebuilt here instead of taken from the fetch or render call, so
                     // it must match the Downloads folder and the id-based file name those calls
                     // write.
-                    sp.ByJRYeieaQ = Application.StartupPath + "\\Downloads\\";
-                    sp.pDpRKyGgTR = documentID + ".pdf";
+                    viewerFile.Folder = Application.StartupPath + "\\Downloads\\";
+                    viewerFile.FileName = documentID + ".pdf";
 
                     // The file is opened only if it exists, so a failed fetch or render, or a
                     // method other than PDFIUM or WKHTML2X, leaves the viewer unchanged.
-                    if (File.Exists(sp.ByJRYeieaQ + sp.pDpRKyGgTR))
-                        pdfViewer.Open(sp.ByJRYeieaQ + sp.pDpRKyGgTR);
+                    if (File.Exists(viewerFile.Folder + viewerFile.FileName))
+                        pdfViewer.Open(viewerFile.Folder + viewerFile.FileName);
                 }
             }
             catch (Exception ex)

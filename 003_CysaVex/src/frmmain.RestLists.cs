@@ -49,7 +49,7 @@ namespace CysaVex
                     ClientType = "CLIENT_TYPE",
                     Email = apiUserName,
                     Password = apiPassword,
-                    CustomerIdentity = apiAddress
+                    CustomerIdentity = apiIdentifier
                 };
                 var sonuc = await authApi.GetAccessTokenAsync(_accessTokenReq);
 

@@ -34,13 +34,13 @@ namespace CysaVex
             storageMode = iniFile.Read("Settings", "StorageMode");
             apiUserName = iniFile.Read("Settings", "ApiUserName");
             apiPassword = iniFile.Read("Settings", "ApiPassword");
-            apiAddress = iniFile.Read("Settings", "ApiIdentifier");
-            sourceHost = iniFile.Read("Settings", "SoapUserName");
-            sourceUser = iniFile.Read("Settings", "SoapPassword");
-            sourcePassword = iniFile.Read("Settings", "SoapIdentifier");
+            apiIdentifier = iniFile.Read("Settings", "ApiIdentifier");
+            soapUserName = iniFile.Read("Settings", "SoapUserName");
+            soapPassword = iniFile.Read("Settings", "SoapPassword");
+            soapIdentifier = iniFile.Read("Settings", "SoapIdentifier");
             if (int.TryParse(iniFile.Read("Settings", "PreviewMode"), out int previewMode))
             {
-                nqzHnHbBx = previewMode;
+                this.previewMode = previewMode;
             }
 
             // The three values are joined into one string, so the menu is hidden only when every

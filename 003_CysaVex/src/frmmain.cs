@@ -29,7 +29,7 @@ namespace CysaVex
         private string selectedPdfPath;
         private string[] listarchiveft;
         private String lastPath;
-        private ED32IiU9CyPQHGrTa5.vha4umw9oxq4LvnTkR sp;
+        private ViewerFile viewerFile;
         private frmselectdate fdate;
         private PDFtoPrinterPrinter printPrinter;
         private Dictionary<string, string> psparam;
@@ -107,13 +107,13 @@ namespace CysaVex
         #region Constructor
         public frmmain(string[] args)
         {
-            BSAOxEGfRkq1pVtLN49();
+            InitializeComponent();
             salesVKN = "";
             invoiceListTaxId = "";
             invoiceListTaxIdtypeCode = "";
             selectedPdfPath = "";
             lastPath = "";
-            sp = new ED32IiU9CyPQHGrTa5.vha4umw9oxq4LvnTkR();
+            viewerFile = new ViewerFile();
             fdate = new frmselectdate();
             printPrinter = new PDFtoPrinterPrinter();
             psparam = new Dictionary<string, string>();
@@ -158,10 +158,10 @@ namespace CysaVex
             }
             if (hasTaxId)
             {
-                hYeRhmG1itfBjZ8hH9d(sp, psparam["taxid"]);
-                if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR)))
+                hYeRhmG1itfBjZ8hH9d(viewerFile, psparam["taxid"]);
+                if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName)))
                 {
-                    khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR));
+                    khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName));
                 }
             }
             // The "\pdf" and "\xml" subfolders are created at startup when missing, so later steps
@@ -190,18 +190,18 @@ namespace CysaVex
         {
             // These two fields are cleared before the new selection is applied, so nothing from
             // the previously selected file carries over.
-            sp.RxORbAUGpw = "";
-            sp.JCMRoxCh1O = "";
+            viewerFile.RxORbAUGpw = "";
+            viewerFile.JCMRoxCh1O = "";
             // A filter that empties the list leaves no selected entry to open.
             if (wRpitEGTJCwLPQAxBcu(lstFiles) == null)
                 return;
             // The full path is rebuilt from the folder and the bare list entry, because entries
             // were stored without folder or extension. Example: lastPath "C:\inv" with entry "A1"
             // gives "C:\inv\A1.pdf".
-            hYeRhmG1itfBjZ8hH9d(sp, BR3JwEG592gmBTGkLNv(lastPath, "\\", wRpitEGTJCwLPQAxBcu(lstFiles).ToString(), ".pdf"));
-            if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR)))
+            hYeRhmG1itfBjZ8hH9d(viewerFile, BR3JwEG592gmBTGkLNv(lastPath, "\\", wRpitEGTJCwLPQAxBcu(lstFiles).ToString(), ".pdf"));
+            if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName)))
             {
-                khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(sp.ByJRYeieaQ, sp.pDpRKyGgTR));
+                khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName));
             }
         }
         /// <summary>
@@ -258,7 +258,7 @@ namespace CysaVex
         private void txtSearch_TextChanged(object o, EventArgs @as)
         {
             DataView source;
-            DataView cake2;
+            DataView source2;
             string selection;
             string selection2;
             if (Krdb6NGrrMkC1Hsw3Up(lstFiles))
@@ -283,10 +283,10 @@ namespace CysaVex
             {
                 if (Krdb6NGrrMkC1Hsw3Up(dgvArchive))
                 {
-                    cake2 = (DataView)lu0ye5Goo4oWMbtqGGR(invoiceListArchiveTable);
-                    selection2 = (string)yAM8JJGVMEum26D7A4Y(vVyKJkGI45ssNjCF0Wg(txtSearch), cake2);
-                    wvwuZmGHRSGbWbJ9AW8(cake2, selection2);
-                    uG9T2HGW8by1f8uBNDx(dgvArchive, cake2);
+                    source2 = (DataView)lu0ye5Goo4oWMbtqGGR(invoiceListArchiveTable);
+                    selection2 = (string)yAM8JJGVMEum26D7A4Y(vVyKJkGI45ssNjCF0Wg(txtSearch), source2);
+                    wvwuZmGHRSGbWbJ9AW8(source2, selection2);
+                    uG9T2HGW8by1f8uBNDx(dgvArchive, source2);
                 }
             }
         }

@@ -180,7 +180,7 @@ namespace CysaVex.Tests
                 File.WriteAllText(existing, "kept");
                 host.Do(() => typeof(frmmain).GetMethod("DownloadDocument", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(host.Form, new object[] { StandIn.Email, StandIn.Password, StandIn.Identity, ettn.ToString(), "", "", "XML", false }));
-                Assert.Equal("", host.Field<string>("We9M81Q6t"));
+                Assert.Equal("", host.Field<string>("callbackTicket"));
                 Assert.Equal("kept", File.ReadAllText(existing));
             }
         }

@@ -37,7 +37,7 @@ namespace CysaVex.Tests
             using (var host = new FormHost())
             {
                 Assert.Equal("#4338", host.Field<string>("settingType"));
-                Assert.Equal("soap-user", host.Field<string>("sourceHost"));
+                Assert.Equal("soap-user", host.Field<string>("soapUserName"));
                 Assert.True(host.Get(() => host.Field<ToolStripMenuItem>("DisconnectionAPIMenu").Available));
             }
         }

@@ -35,7 +35,7 @@ namespace CysaVex.Runtime {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ProxyDelegateBinder() {
             InitializeRuntime();
-            jiBZ0bDG7fYvNcaHOe3(this);
+            InitializeInstance(this);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -87,7 +87,7 @@ namespace CysaVex.Runtime {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InitializeRuntime() {
-            Xju1t033oEAwv1HKog.rMAXvQ10mkXZlJHQUC.hwO4vt3zO1UP1();
+            RuntimeInitializer.Initialize();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -5,7 +5,7 @@ namespace CysaVex.Runtime
         /// <summary>
         /// The constructor's call on the new instance; the base object needs nothing more.
         /// </summary>
-        internal static void jiBZ0bDG7fYvNcaHOe3(object o)
+        internal static void InitializeInstance(object o)
         {
         }
     }

@@ -1,12 +1,12 @@
-namespace ED32IiU9CyPQHGrTa5
+namespace CysaVex
 {
     /// <summary>
-    /// The file the PDF viewer shows: ByJRYeieaQ holds its folder and pDpRKyGgTR its name.
+    /// The file the PDF viewer shows: Folder holds its folder and FileName its name.
     /// </summary>
-    internal class vha4umw9oxq4LvnTkR
+    internal class ViewerFile
     {
-        internal string ByJRYeieaQ = "";
-        internal string pDpRKyGgTR = "";
+        internal string Folder = "";
+        internal string FileName = "";
         internal string RxORbAUGpw = "";
         internal string JCMRoxCh1O = "";
 
@@ -17,8 +17,8 @@ namespace ED32IiU9CyPQHGrTa5
         internal void SetFile(string path)
         {
             int at = path.LastIndexOfAny(new[] { '\\', '/' }) + 1;
-            ByJRYeieaQ = path.Substring(0, at);
-            pDpRKyGgTR = path.Substring(at);
+            Folder = path.Substring(0, at);
+            FileName = path.Substring(at);
         }
     }
 }
