@@ -374,25 +374,25 @@ namespace CysaVex
             // service call is made.
             if (SavePath == "")
             {
-                if (File.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE)))
+                if (File.Exists(string.Concat(Application.StartupPath, GetString(280), TYPE, GetString(280), ETTN, GetString(552), TYPE)))
                     return;
             }
 
             if (FileName == "")
             {
-                if (File.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE)))
+                if (File.Exists(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280), ETTN, GetString(552), TYPE)))
                     return;
             }
             else
             {
-                if (File.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), FileName, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE)))
+                if (File.Exists(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280), FileName, GetString(552), TYPE)))
                     return;
             }
 
-            // The value from hJ1wmKGJrQ4Z9Afsxxq is fetched only while callbackTicket is empty, then
-            // reused for every later download.
+            // The ticket is fetched only while callbackTicket is empty, then reused for every later
+            // download.
             if (callbackTicket == "")
-                callbackTicket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, Identifier);
+                callbackTicket = integrationServiceSoapClient.GetFormsAuthenticationTicket(Identifier, UserName, Password);
 
             // If TYPE matches neither of the two compared values, edocument stays null and is
             // passed on as null.
@@ -400,77 +400,77 @@ namespace CysaVex
 
             if (IseARsiv)
             {
-                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, callbackTicket, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(624));
+                if (TYPE == GetString(416))
+                    edocument = integrationServiceSoapClient.GetEArchiveInvoice(callbackTicket, ETTN, GetString(564), GetString(624));
 
-                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                    edocument = (InvoiceInfoResult)Ypfgk1Ryvr6iu8gNvd1(integrationServiceSoapClient, callbackTicket, ETTN, is3885Gu7ReLW8Hy7Ii(564), is3885Gu7ReLW8Hy7Ii(576));
+                if (TYPE == GetString(576))
+                    edocument = integrationServiceSoapClient.GetEArchiveInvoice(callbackTicket, ETTN, GetString(564), GetString(576));
             }
             else
             {
-                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                    edocument = (InvoiceInfoResult)BfUwVCRq7FCPNM1s5tk(integrationServiceSoapClient, callbackTicket, ETTN);
+                if (TYPE == GetString(416))
+                    edocument = integrationServiceSoapClient.GetInvoiceXML(callbackTicket, ETTN);
 
-                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                    edocument = (InvoiceInfoResult)CrWOOuRjwQ4feD3ljKu(integrationServiceSoapClient, callbackTicket, ETTN);
+                if (TYPE == GetString(576))
+                    edocument = integrationServiceSoapClient.GetInvoicePDF(callbackTicket, ETTN);
             }
 
             // The same bytes are kept raw for one TYPE and decoded to text for the other, so each
             // write call matches its format.
-            byte[] data = (byte[])WEVg6NRvGnf3xcCwDwW(edocument);
-            string text = ((Encoding)yAhQ9TR1EeY5EaMAW7V()).GetString(data);
+            byte[] data = edocument.ReturnValue;
+            string text = Encoding.UTF8.GetString(data);
 
             if (SavePath == "")
             {
-                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                    File.WriteAllText(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), text);
+                if (TYPE == GetString(416))
+                    File.WriteAllText(string.Concat(Application.StartupPath, GetString(280), TYPE, GetString(280), ETTN, GetString(552), TYPE), text);
 
-                if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                    File.WriteAllBytes(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), data);
+                if (TYPE == GetString(576))
+                    File.WriteAllBytes(string.Concat(Application.StartupPath, GetString(280), TYPE, GetString(280), ETTN, GetString(552), TYPE), data);
             }
             else
             {
                 // The TYPE subfolder under SavePath is created on demand. With an empty SavePath
                 // no folder is created, so the write expects the path to exist already.
-                if (!Directory.Exists(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280))))
-                    Directory.CreateDirectory(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280)));
+                if (!Directory.Exists(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280))))
+                    Directory.CreateDirectory(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280)));
 
                 if (FileName == "")
                 {
-                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                        File.WriteAllText(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), text);
+                    if (TYPE == GetString(416))
+                        File.WriteAllText(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280), ETTN, GetString(552), TYPE), text);
 
-                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                        File.WriteAllBytes(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), ETTN, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), data);
+                    if (TYPE == GetString(576))
+                        File.WriteAllBytes(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280), ETTN, GetString(552), TYPE), data);
                 }
                 else
                 {
-                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(416))
-                        File.WriteAllText(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), FileName, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), text);
+                    if (TYPE == GetString(416))
+                        File.WriteAllText(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280), FileName, GetString(552), TYPE), text);
 
-                    if (TYPE == (string)is3885Gu7ReLW8Hy7Ii(576))
-                        File.WriteAllBytes(string.Concat((string)kvZEAmGXS6rCJRRI5Qk(), (string)is3885Gu7ReLW8Hy7Ii(280), SavePath, (string)is3885Gu7ReLW8Hy7Ii(280), TYPE, (string)is3885Gu7ReLW8Hy7Ii(280), FileName, (string)is3885Gu7ReLW8Hy7Ii(552), TYPE), data);
+                    if (TYPE == GetString(576))
+                        File.WriteAllBytes(string.Concat(Application.StartupPath, GetString(280), SavePath, GetString(280), TYPE, GetString(280), FileName, GetString(552), TYPE), data);
                 }
             }
 
-            WbDCocR61EZ6WoOo0tp();
+            GC.Collect();
         }
 
         /// <summary>
-        /// The loading dialog is shown through UFCw8NJ0zAsync, the work runs through
-        /// ANHWeCF6AAsync, and the dialog is closed last. The awaits keep that order.
+        /// The loading dialog is shown, the work runs and the dialog is closed last, each on the UI
+        /// thread through StartOnUiThread. The awaits keep that order.
         /// </summary>
         private async void LoadDocumentsButton_Click(object sender, EventArgs e)
         {
-            await UFCw8NJ0zAsync(s =>
+            await StartOnUiThread(s =>
             {
                 LoadingCircleDialog.ShowLoading();
                 return s;
             });
 
-            await ANHWeCF6AAsync(t => this.CreateInvoice());
+            await StartOnUiThread(t => this.CreateInvoice());
 
-            await UFCw8NJ0zAsync(s =>
+            await StartOnUiThread(s =>
             {
                 LoadingCircleDialog.CloseLoad();
                 return s;
@@ -479,15 +479,15 @@ namespace CysaVex
 
         private async void LoadOtherDocumentsButton_Click(object sender, EventArgs e)
         {
-            await UFCw8NJ0zAsync(s =>
+            await StartOnUiThread(s =>
             {
                 LoadingCircleDialog.ShowLoading();
                 return s;
             });
 
-            await ANHWeCF6AAsync(t => this.FilterFileList());
+            await StartOnUiThread(t => this.FilterFileList());
 
-            await UFCw8NJ0zAsync(s =>
+            await StartOnUiThread(s =>
             {
                 LoadingCircleDialog.CloseLoad();
                 return s;
@@ -539,7 +539,7 @@ namespace CysaVex
                             {
                                 EttnUretimYeri = (int)faturas.Cells[8].Value;
                                 faturaEttn = faturas.Cells[5].Value.ToString().Trim();
-                                phjvlDhWEK(m_ErrorTimer, faturaEttn);
+                                m_ErrorTimer.Tag = faturaEttn;
                                 profileId = faturas.Cells[9].Value.ToString().Trim();
                                 faturaNo = faturas.Cells[4].Value.ToString().Trim();
                                 m_CurrentProcessDocument = faturaNo;

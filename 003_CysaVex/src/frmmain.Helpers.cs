@@ -67,7 +67,7 @@ namespace CysaVex
         private void EnsureSoapTicket()
         {
             if (soapTicket == "")
-                soapTicket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, soapUserName, soapPassword, soapIdentifier);
+                soapTicket = integrationServiceSoapClient.GetFormsAuthenticationTicket(soapIdentifier, soapUserName, soapPassword);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace CysaVex
         /// </summary>
         private void LoadIncomingDocuments(string CorporateCode, string UserName, string Password, DateTime StartDate, DateTime EndDate)
         {
-            string ticket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, CorporateCode);
+            string ticket = integrationServiceSoapClient.GetFormsAuthenticationTicket(CorporateCode, UserName, Password);
             AddDocumentRows(invoiceListIntegratorTable, m_RawData, ticket, integrationServiceSoapClient.GetIncomingInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
         }
 
@@ -131,7 +131,7 @@ namespace CysaVex
         /// </summary>
         private void LoadOutgoingDocuments(string CorporateCode, string UserName, string Password, DateTime StartDate, DateTime EndDate)
         {
-            string ticket = (string)hJ1wmKGJrQ4Z9Afsxxq(integrationServiceSoapClient, UserName, Password, CorporateCode);
+            string ticket = integrationServiceSoapClient.GetFormsAuthenticationTicket(CorporateCode, UserName, Password);
             AddDocumentRows(invoiceListArchiveTable, m_AliciRawData, ticket, integrationServiceSoapClient.GetAvailableSentInvoicesByIssueDate(ticket, CorporateCode, StartDate, EndDate));
         }
 
@@ -170,65 +170,18 @@ namespace CysaVex
             return "#" + id;
         }
 
-        private static string is3885Gu7ReLW8Hy7Ii(int id)
-        {
-            return GetString(id);
-        }
-
         #endregion
 
         #region Framework calls
 
-        private static string MYJNHIGYt2pteETP2sW(string a, string b) => string.Concat(a, b);
-        private static string BR3JwEG592gmBTGkLNv(string a, string b, string c, string d) => string.Concat(a, b, c, d);
-        private static string kvZEAmGXS6rCJRRI5Qk() => Application.StartupPath;
-        private static bool sjFfdBGagmeWeYBJvV8(string path) => File.Exists(path);
-        private static bool BHTNOaGMbSbwMbleJQ3(string path) => Directory.Exists(path);
-        private static void bJIC5qGwab9uVwda5UY(string path) => Directory.CreateDirectory(path);
         /// <summary>
         /// The folder's files whose names match a "*.ext" pattern. The match ignores case, as Windows
         /// does, also where the file system does not.
         /// </summary>
-        private static object Oe8Sy5GOJW5Pr1EukAx(object path, string pattern) => Directory.GetFiles((string)path).Where(f => f.EndsWith(pattern.TrimStart('*'), StringComparison.OrdinalIgnoreCase)).ToArray();
-        private static void hYeRhmG1itfBjZ8hH9d(ViewerFile o, string path) => o.SetFile(path);
-        private static void khyDuuG6morrwNF84l0(PdfViewer o, string path) => o.Open(path);
-        private static void DXmqaRGE6CydID3NVIn(Control o) => o.CreateControl();
-        private static void wBE2m9GNOMivoyeHObj(Control o, bool visible) => o.Visible = visible;
-        private static bool Krdb6NGrrMkC1Hsw3Up(Control o) => o.Visible;
-        private static void a0BVWnGvGiCnuGuD7Cq(ToolStripItem o, bool visible) => o.Visible = visible;
-        private static void YDyaBIG0pfBRDghNP9f(SplitContainer o, bool collapsed) => o.Panel1Collapsed = collapsed;
-        private static object NORDiHGjBI3OC4lMuXT(SplitContainer o) => o.Panel1;
-        private static object vVyKJkGI45ssNjCF0Wg(Control o) => o.Text;
-        private static bool xtpuAjGpDXQQiEivQYS(object text) => string.IsNullOrEmpty((string)text);
-        private static object wRpitEGTJCwLPQAxBcu(ListBox o) => o.SelectedItem;
-        private static object b8vGUgGg11lW5aGHUGS(ListBox o) => o.Items;
-        private static void V2nQ8UGAbRjUlGU0iRn(ListBox o) => o.BeginUpdate();
-        private static void zTykxvGKvIOYM9iG5iQ(ListBox o) => o.EndUpdate();
-        private static void ztyKAOGqjhxPSKt11hN(object items) => ((ListBox.ObjectCollection)items).Clear();
-        private static void cuToHxGlRapIsOd6HWk(object items, object[] values) => ((ListBox.ObjectCollection)items).AddRange(values);
-        private static void YFUigTGmT13BdaQvQ82(object items, object value) => ((ListBox.ObjectCollection)items).Add(value);
-        private static bool ARcv07GFoNwiZC3nUQO(string file, object text) => file.Contains((string)text);
-        private static object mArQ6VGPT4kplLsuVil(string s, string oldValue, string newValue) => s.Replace(oldValue, newValue);
-        private static object hinC5mGS24oReOBJnRL(object s, string pattern, string replacement, RegexOptions options) => Regex.Replace((string)s, pattern, replacement, options);
-        private static DialogResult XymVNLGd7400yIYlstE(CommonDialog o) => o.ShowDialog();
-        private static object k36hvbG4x35mxtAqXck(FolderBrowserDialog o) => o.SelectedPath;
-        private static int xmkJ1IGk3Zgdt57JCcg(TabControl o) => o.SelectedIndex;
-        private static object lu0ye5Goo4oWMbtqGGR(DataTable o) => o.DefaultView;
-        private static object yAM8JJGVMEum26D7A4Y(object text, DataView view) => RowFilterBuilder.BuildMultiColumnFilter((string)text, view);
-        private static void wvwuZmGHRSGbWbJ9AW8(DataView o, string filter) => o.RowFilter = filter;
-        private static void uG9T2HGW8by1f8uBNDx(DataGridView o, DataView source) => o.DataSource = source;
-        private static object LCpCtQGyCWxsKGHauUQ(AccessTokenRes o) => o.AccessToken;
-        private static object DlwigqGgEkgafX054CJ(IntegrationServiceSoapClient o, object ticket) => o.GetEInvoiceCustomerFullList((string)ticket).ServiceResult.ToString();
-        private static object hJ1wmKGJrQ4Z9Afsxxq(IntegrationServiceSoapClient o, string UserName, string Password, string Identifier) => o.GetFormsAuthenticationTicket(Identifier, UserName, Password);
-        private static object BfUwVCRq7FCPNM1s5tk(IntegrationServiceSoapClient o, string ticket, string uuid) => o.GetInvoiceXML(ticket, uuid);
-        private static object CrWOOuRjwQ4feD3ljKu(IntegrationServiceSoapClient o, string ticket, string uuid) => o.GetInvoicePDF(ticket, uuid);
-        private static object Ypfgk1Ryvr6iu8gNvd1(IntegrationServiceSoapClient o, string ticket, string value, string valueType, string fileType) => o.GetEArchiveInvoice(ticket, value, valueType, fileType);
-        private static object WEVg6NRvGnf3xcCwDwW(InvoiceInfoResult o) => o.ReturnValue;
-        private static object yAhQ9TR1EeY5EaMAW7V() => Encoding.UTF8;
-        private static void WbDCocR61EZ6WoOo0tp() => GC.Collect();
-        private static void phjvlDhWEK(System.Windows.Forms.Timer o, string value) => o.Tag = value;
-        private static Task UFCw8NJ0zAsync(Func<object, object> f) => Task.Factory.StartNew(f, null, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
-        private static Task ANHWeCF6AAsync(Action<object> a) => Task.Factory.StartNew(a, null, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
+        private static string[] GetFilesIgnoringCase(string path, string pattern) => Directory.GetFiles(path).Where(f => f.EndsWith(pattern.TrimStart('*'), StringComparison.OrdinalIgnoreCase)).ToArray();
+        /// <summary>Runs the work on the UI thread's synchronization context.</summary>
+        private static Task StartOnUiThread(Func<object, object> f) => Task.Factory.StartNew(f, null, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
+        private static Task StartOnUiThread(Action<object> a) => Task.Factory.StartNew(a, null, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
 
         #endregion
     }

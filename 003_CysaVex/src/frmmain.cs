@@ -122,10 +122,10 @@ namespace CysaVex
             authApi = new AuthApi(apiBaseUrl);
             integrationServiceSoapClient = new IntegrationServiceSoapClient();
             mikroOid = "";
-            DXmqaRGE6CydID3NVIn(this);
+            this.CreateControl();
             LoadSettings();
-            wBE2m9GNOMivoyeHObj(toolStrip, false);
-            operation = new LongOperation((Control)NORDiHGjBI3OC4lMuXT(splitContainer));
+            toolStrip.Visible = false;
+            operation = new LongOperation(splitContainer.Panel1);
             fdate.İlkAcilis = true;
             if (args != null && args.Length > 0)
             {
@@ -150,29 +150,29 @@ namespace CysaVex
             hasTaxId = psparam.ContainsKey("taxid");
             isTrnvisible = psparam.ContainsKey("trnvisible");
             iskpEmpty = psparam.ContainsKey("iskpempty");
-            a0BVWnGvGiCnuGuD7Cq(toolStripButton5, true);
-            wBE2m9GNOMivoyeHObj(toolStrip, true);
+            toolStripButton5.Visible = true;
+            toolStrip.Visible = true;
             if (isTrnvisible)
             {
-                wBE2m9GNOMivoyeHObj(toolStrip, true);
+                toolStrip.Visible = true;
             }
             if (hasTaxId)
             {
-                hYeRhmG1itfBjZ8hH9d(viewerFile, psparam["taxid"]);
-                if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName)))
+                viewerFile.SetFile(psparam["taxid"]);
+                if (System.IO.File.Exists(viewerFile.Folder + viewerFile.FileName))
                 {
-                    khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName));
+                    pdfViewer.Open(viewerFile.Folder + viewerFile.FileName);
                 }
             }
             // The "\pdf" and "\xml" subfolders are created at startup when missing, so later steps
             // can rely on both existing.
-            if (!BHTNOaGMbSbwMbleJQ3(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\pdf")))
+            if (!System.IO.Directory.Exists(Application.StartupPath + "\\pdf"))
             {
-                bJIC5qGwab9uVwda5UY(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\pdf"));
+                System.IO.Directory.CreateDirectory(Application.StartupPath + "\\pdf");
             }
-            if (!BHTNOaGMbSbwMbleJQ3(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\xml")))
+            if (!System.IO.Directory.Exists(Application.StartupPath + "\\xml"))
             {
-                bJIC5qGwab9uVwda5UY(MYJNHIGYt2pteETP2sW(kvZEAmGXS6rCJRRI5Qk(), "\\xml"));
+                System.IO.Directory.CreateDirectory(Application.StartupPath + "\\xml");
             }
         }
         #endregion
@@ -193,15 +193,15 @@ namespace CysaVex
             viewerFile.RxORbAUGpw = "";
             viewerFile.JCMRoxCh1O = "";
             // A filter that empties the list leaves no selected entry to open.
-            if (wRpitEGTJCwLPQAxBcu(lstFiles) == null)
+            if (lstFiles.SelectedItem == null)
                 return;
             // The full path is rebuilt from the folder and the bare list entry, because entries
             // were stored without folder or extension. Example: lastPath "C:\inv" with entry "A1"
             // gives "C:\inv\A1.pdf".
-            hYeRhmG1itfBjZ8hH9d(viewerFile, BR3JwEG592gmBTGkLNv(lastPath, "\\", wRpitEGTJCwLPQAxBcu(lstFiles).ToString(), ".pdf"));
-            if (sjFfdBGagmeWeYBJvV8(MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName)))
+            viewerFile.SetFile(lastPath + "\\" + lstFiles.SelectedItem.ToString() + ".pdf");
+            if (System.IO.File.Exists(viewerFile.Folder + viewerFile.FileName))
             {
-                khyDuuG6morrwNF84l0(pdfViewer, MYJNHIGYt2pteETP2sW(viewerFile.Folder, viewerFile.FileName));
+                pdfViewer.Open(viewerFile.Folder + viewerFile.FileName);
             }
         }
         /// <summary>
@@ -212,28 +212,28 @@ namespace CysaVex
         private void FilterFileList()
         {
             List<string> files = (listarchiveft ?? new string[0]).ToList();
-            V2nQ8UGAbRjUlGU0iRn(lstFiles);
-            ztyKAOGqjhxPSKt11hN(b8vGUgGg11lW5aGHUGS(lstFiles));
-            if (xtpuAjGpDXQQiEivQYS(vVyKJkGI45ssNjCF0Wg(txtSearch)))
+            lstFiles.BeginUpdate();
+            lstFiles.Items.Clear();
+            if (string.IsNullOrEmpty(txtSearch.Text))
             {
-                cuToHxGlRapIsOd6HWk(b8vGUgGg11lW5aGHUGS(lstFiles), files.ToArray<object>());
+                lstFiles.Items.AddRange(files.ToArray<object>());
             }
             else
             {
                 foreach (string file in files)
                 {
-                    if (ARcv07GFoNwiZC3nUQO(file, vVyKJkGI45ssNjCF0Wg(txtSearch)))
+                    if (file.Contains(txtSearch.Text))
                     {
-                        YFUigTGmT13BdaQvQ82(b8vGUgGg11lW5aGHUGS(lstFiles), file);
+                        lstFiles.Items.Add(file);
                     }
                 }
             }
-            zTykxvGKvIOYM9iG5iQ(lstFiles);
+            lstFiles.EndUpdate();
         }
 
         private async void btnLoadInvoices_Click(object o, EventArgs @as)
         {
-            if (Krdb6NGrrMkC1Hsw3Up(lstFiles))
+            if (lstFiles.Visible)
             {
                 DateTime _startdate, _enddate;
                 // Both lists cover a fixed window of the ten days up to the current date held by
@@ -242,7 +242,7 @@ namespace CysaVex
                 _enddate = fdate.şuanTarih;
                 var invoiceList = await GetInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
             }
-            if (Krdb6NGrrMkC1Hsw3Up(dgvInvoices))
+            if (dgvInvoices.Visible)
             {
                 DateTime _startdate, _enddate;
                 _startdate = fdate.şuanTarih.AddDays(-10);
@@ -252,7 +252,7 @@ namespace CysaVex
             // This runs after both fetches and reads the token obtained by LoginAsync; with no
             // token, as when no sign-in was made, it is skipped.
             if (accessToken != null)
-                invoiceListTaxIdtypeCode = (string)DlwigqGgEkgafX054CJ(integrationServiceSoapClient, LCpCtQGyCWxsKGHauUQ(accessToken));
+                invoiceListTaxIdtypeCode = integrationServiceSoapClient.GetEInvoiceCustomerFullList(accessToken.AccessToken).ServiceResult.ToString();
         }
 
         private void txtSearch_TextChanged(object o, EventArgs @as)
@@ -261,32 +261,32 @@ namespace CysaVex
             DataView source2;
             string selection;
             string selection2;
-            if (Krdb6NGrrMkC1Hsw3Up(lstFiles))
+            if (lstFiles.Visible)
             {
                 FilterFileList();
             }
             // Tab index 0 holds the e-invoice grid and index 1 the e-archive grid; the search text
             // filters only the grid on the active tab.
-            if (xmkJ1IGk3Zgdt57JCcg(tabControl) == 0)
+            if (tabControl.SelectedIndex == 0)
             {
-                if (Krdb6NGrrMkC1Hsw3Up(dgvInvoices))
+                if (dgvInvoices.Visible)
                 {
-                    source = (DataView)lu0ye5Goo4oWMbtqGGR(invoiceListIntegratorTable);
-                    selection = (string)yAM8JJGVMEum26D7A4Y(vVyKJkGI45ssNjCF0Wg(txtSearch), source);
+                    source = invoiceListIntegratorTable.DefaultView;
+                    selection = RowFilterBuilder.BuildMultiColumnFilter(txtSearch.Text, source);
                     // The filter expression is built from the search text and applied to the
                     // table's view before that view is rebound to the grid.
-                    wvwuZmGHRSGbWbJ9AW8(source, selection);
-                    uG9T2HGW8by1f8uBNDx(dgvInvoices, source);
+                    source.RowFilter = selection;
+                    dgvInvoices.DataSource = source;
                 }
             }
-            else if (xmkJ1IGk3Zgdt57JCcg(tabControl) == 1)
+            else if (tabControl.SelectedIndex == 1)
             {
-                if (Krdb6NGrrMkC1Hsw3Up(dgvArchive))
+                if (dgvArchive.Visible)
                 {
-                    source2 = (DataView)lu0ye5Goo4oWMbtqGGR(invoiceListArchiveTable);
-                    selection2 = (string)yAM8JJGVMEum26D7A4Y(vVyKJkGI45ssNjCF0Wg(txtSearch), source2);
-                    wvwuZmGHRSGbWbJ9AW8(source2, selection2);
-                    uG9T2HGW8by1f8uBNDx(dgvArchive, source2);
+                    source2 = invoiceListArchiveTable.DefaultView;
+                    selection2 = RowFilterBuilder.BuildMultiColumnFilter(txtSearch.Text, source2);
+                    source2.RowFilter = selection2;
+                    dgvArchive.DataSource = source2;
                 }
             }
         }
@@ -299,25 +299,25 @@ namespace CysaVex
             folderBrowserDialog = new FolderBrowserDialog();
             // Any result other than OK leaves the current folder, list and listarchiveft
             // unchanged.
-            if (XymVNLGd7400yIYlstE(folderBrowserDialog) != DialogResult.OK)
+            if (folderBrowserDialog.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
-            lastPath = (string)k36hvbG4x35mxtAqXck(folderBrowserDialog);
-            ztyKAOGqjhxPSKt11hN(b8vGUgGg11lW5aGHUGS(lstFiles));
-            listarchiveft = (string[])Oe8Sy5GOJW5Pr1EukAx(k36hvbG4x35mxtAqXck(folderBrowserDialog), "*.pdf");
+            lastPath = folderBrowserDialog.SelectedPath;
+            lstFiles.Items.Clear();
+            listarchiveft = GetFilesIgnoringCase(folderBrowserDialog.SelectedPath, "*.pdf");
             j = 0;
             while (j < listarchiveft.Length)
             {
                 // The folder prefix and the ".pdf" extension are removed, with the extension
                 // matched case-insensitively, and the leading separator goes next. Example:
                 // "C:\inv\A1.PDF" with lastPath "C:\inv" shows as "A1".
-                filePath = (string)hinC5mGS24oReOBJnRL(mArQ6VGPT4kplLsuVil(listarchiveft[j], lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
-                filePath = (string)mArQ6VGPT4kplLsuVil(filePath, System.IO.Path.DirectorySeparatorChar.ToString(), "");
-                YFUigTGmT13BdaQvQ82(b8vGUgGg11lW5aGHUGS(lstFiles), filePath);
-                YDyaBIG0pfBRDghNP9f(splitContainer, false);
-                wBE2m9GNOMivoyeHObj(dgvInvoices, false);
-                wBE2m9GNOMivoyeHObj(lstFiles, true);
+                filePath = Regex.Replace(listarchiveft[j].Replace(lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
+                filePath = filePath.Replace(System.IO.Path.DirectorySeparatorChar.ToString(), "");
+                lstFiles.Items.Add(filePath);
+                splitContainer.Panel1Collapsed = false;
+                dgvInvoices.Visible = false;
+                lstFiles.Visible = true;
                 // listarchiveft is overwritten in place with the entry as shown, and this array is
                 // what FilterFileList later filters.
                 listarchiveft[j] = filePath;
