@@ -17,25 +17,25 @@ public static class RowFilterBuilder
         return BuildMultiColumnFilter(filterExpression, view.Table);
     }
 
-    public static string BuildMultiColumnFilter(string filterExpression, DataColumnCollection coloumns)
+    public static string BuildMultiColumnFilter(string filterExpression, DataColumnCollection columns)
     {
         StringCollection strings = new StringCollection();
         // Column names are taken in collection order, which fixes their order inside every group.
-        foreach (DataColumn column in coloumns)
+        foreach (DataColumn column in columns)
         {
             strings.Add(column.ColumnName);
         }
         return BuildMultiColumnFilter(filterExpression, strings);
     }
 
-    public static string BuildMultiColumnFilter(string filterExpression, StringCollection coloumns)
+    public static string BuildMultiColumnFilter(string filterExpression, StringCollection columns)
     {
-        string[] strings = new string[coloumns.Count];
-        coloumns.CopyTo(strings, 0);
+        string[] strings = new string[columns.Count];
+        columns.CopyTo(strings, 0);
         return BuildMultiColumnFilter(filterExpression, strings);
     }
 
-    public static string BuildMultiColumnFilter(string filterExpression, string[] coloumnsString)
+    public static string BuildMultiColumnFilter(string filterExpression, string[] columnNames)
     {
         // Only the encoded space "%20" is decoded, and this happens before splitting, so it never
         // becomes a separator. Other encoded characters stay as they are.
@@ -56,10 +56,10 @@ public static class RowFilterBuilder
             string value = Regex.Replace(values[s].Replace("'", "''"), @"[\[\]*%]", "[$0]");
             // A row passes a group when the term is found in one of its columns, read as text. With
             // no columns, each term still yields a group, "(false) ", that no row passes.
-            for (int coloumnNumber = 0; coloumnNumber < coloumnsString.Length; coloumnNumber++)
+            for (int columnNumber = 0; columnNumber < columnNames.Length; columnNumber++)
             {
-                string collonmName = coloumnsString[coloumnNumber];
-                filterStr = filterStr + " OR Convert([" + collonmName + "], 'System.String') LIKE '%" + value + "%'";
+                string columnName = columnNames[columnNumber];
+                filterStr = filterStr + " OR Convert([" + columnName + "], 'System.String') LIKE '%" + value + "%'";
             }
             filterStr += ") ";
         }

@@ -14,16 +14,7 @@ using ICSharpCode.TextEditorEx;
 using System.IO.Compression;
 using System.Linq;
 using File = System.IO.File;
-using System;
-using System.Windows.Forms;
-using System.ServiceModel;
-using System.IO;
 using System.Data;
-using System.Drawing.Printing;
-using Newtonsoft.Json;
-using System.Net.NetworkInformation;
-using System.IO.Compression;
-using System.Text;
 using LoadingIndicator.WinForms;
 
 namespace CysaVex
@@ -40,9 +31,9 @@ namespace CysaVex
             this.EnsureSoapTicket();
             var edocument = new InvoiceInfoResult();
 
-            // Output types 1, 3 and 5 share the save-to-disk path, 2 is the in-app PDF preview,
-            // and every other value falls through to the final else.
-            if ((int)documentOutputType == 1 || (int)documentOutputType == 3 || (int)documentOutputType == 5)
+            // Envelope, Pdf and the unnamed 5 share the save-to-disk path, Html is the in-app PDF
+            // preview, and every other value falls through to the final else.
+            if (documentOutputType == DocumentOutputType.Envelope || documentOutputType == DocumentOutputType.Pdf || (int)documentOutputType == 5)
             {
                 // With no value in callbackTicket the document is fetched and written here. Otherwise
                 // the callback variant is called with "queryresponse" and the method returns true
@@ -149,7 +140,7 @@ namespace CysaVex
                     return true;
                 }
             }
-            else if ((int)documentOutputType == 2)
+            else if (documentOutputType == DocumentOutputType.Html)
             {
                 // The preview always requests the ARSIV suffix and always writes to the single
                 // shared PdfOutDataPath file, so each preview overwrites the previous one.
@@ -238,7 +229,7 @@ namespace CysaVex
             this.EnsureSoapTicket();
             var edocument = new InvoiceInfoResult();
 
-            if ((int)documentOutputType == 1 || (int)documentOutputType == 3 || (int)documentOutputType == 5)
+            if (documentOutputType == DocumentOutputType.Envelope || documentOutputType == DocumentOutputType.Pdf || (int)documentOutputType == 5)
             {
                 // An empty SavePath skips the request entirely and the method returns false.
                 if (!string.IsNullOrEmpty(SavePath))
@@ -290,7 +281,7 @@ namespace CysaVex
                     return true;
                 }
             }
-            else if ((int)documentOutputType == 2)
+            else if (documentOutputType == DocumentOutputType.Html)
             {
                 // The despatch preview likewise always uses the ARSIV suffix and the shared
                 // PdfOutDataPath file.
@@ -548,7 +539,7 @@ namespace CysaVex
 
                         // Mode 1 renders into the PDF viewer, mode 2 renders HTML into
                         // webBrowser1, and any other value shows a fixed notice page.
-                        if ((int)this.previewMode == 1)
+                        if (this.previewMode == 1)
                         {
                             // The viewer is closed synchronously before the fetch, which then
                             // reopens it on the new file.
@@ -556,7 +547,7 @@ namespace CysaVex
 
                             await GetInvoiceDocumentAsync(DocumentDirection.Incoming, DocumentOutputType.Html, new Guid(faturaEttn), "", m_TmpPath);
                         }
-                        else if ((int)this.previewMode == 2)
+                        else if (this.previewMode == 2)
                         {
                             // Every selected row writes to the same HTML path, so with several
                             // rows only the last one is left displayed.
@@ -581,7 +572,7 @@ namespace CysaVex
                     var GidenFaturalar = this.dgvArchive.SelectedRows;
                     foreach (DataGridViewRow faturas in GidenFaturalar)
                     {
-                        if ((int)this.previewMode == 1)
+                        if (this.previewMode == 1)
                         {
                             pdfViewer.CloseDocument();
 
@@ -589,7 +580,7 @@ namespace CysaVex
                             // token check.
                             await GetInvoiceDocumentAsync(DocumentDirection.Outgoing, DocumentOutputType.Html, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", m_TmpPath);
                         }
-                        else if ((int)this.previewMode == 2)
+                        else if (this.previewMode == 2)
                         {
                             await GetInvoiceDocumentAsync(DocumentDirection.Outgoing, DocumentOutputType.Pdf, new Guid(faturas.Cells[5].Value.ToString().Trim()), "", Server.ApiServer.ApiPath.HtmlOutDataPath(), "HTML");
                             webBrowser1.Navigate(Server.ApiServer.ApiPath.HtmlOutDataPath());
@@ -612,14 +603,7 @@ namespace CysaVex
         /// </summary>
         public void printPDF(string FileName, string PrinterName)
         {
-            string filepath;
-            string printer;
-
-            filepath = FileName;
-
-            printer = PrinterName;
-
-            printPrinter.Print(new PrintingOptions(printer, filepath));
+            printPrinter.Print(new PrintingOptions(PrinterName, FileName));
         }
 
         private void ReservedButton_Click(object sender, EventArgs e)

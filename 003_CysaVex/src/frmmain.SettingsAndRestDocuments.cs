@@ -63,7 +63,7 @@ namespace CysaVex
             DocumentDirection documentDirection
             )
         {
-            byte[] CSMBytes;
+            byte[] documentBytes;
             // The token is refreshed before each request, so the API object built below always
             // gets the current access token.
             await Test();
@@ -71,26 +71,26 @@ namespace CysaVex
             if (IsEarsiv)
             {
                 earchiveApi = new EArchiveApi(apiBaseUrl, accessToken.AccessToken);
-                var FaturaReq = await earchiveApi.GetInvoice(new GetEArchiveInvoiceInputs()
+                var FaturaRes = await earchiveApi.GetInvoice(new GetEArchiveInvoiceInputs()
                 {
                     CompressedBinaryData = true,
                     OutputType = documentOutputType,
                     IncludeInvoiceBinaryData = true,
                     InvoiceUUID = guid.ToString()
                 });
-                if (FaturaReq.Data != null)
+                if (FaturaRes.Data != null)
                 {
-                    CSMBytes = (byte[])CompressionUtils.DecompressZip((byte[])FaturaReq.Data);
+                    documentBytes = CompressionUtils.DecompressZip(FaturaRes.Data);
                 }
                 else
                 {
-                    CSMBytes = new byte[0];
+                    documentBytes = new byte[0];
                 }
             }
             else
             {
                 invoiceApi = new InvoiceApi(apiBaseUrl, accessToken.AccessToken);
-                var FaturaReq = await invoiceApi.GetInvoice(new GetInvoiceReq()
+                var FaturaRes = await invoiceApi.GetInvoice(new GetInvoiceReq()
                 {
                     CompressedBinaryData = true,
                     OutputType = documentOutputType,
@@ -98,18 +98,18 @@ namespace CysaVex
                     IncludeInvoiceBinaryData = true,
                     Uuid = guid
                 });
-                if (FaturaReq.OutputDatas != null)
+                if (FaturaRes.OutputDatas != null)
                 {
                     // Only the first output entry is decompressed. If the list is present but
                     // empty, indexing it throws.
-                    CSMBytes = (byte[])CompressionUtils.DecompressZipAsBytes(FaturaReq.OutputDatas[0]);
+                    documentBytes = CompressionUtils.DecompressZipAsBytes(FaturaRes.OutputDatas[0]);
                 }
                 else
                 {
-                    CSMBytes = new byte[0];
+                    documentBytes = new byte[0];
                 }
             }
-            return CSMBytes;
+            return documentBytes;
         }
 
     }

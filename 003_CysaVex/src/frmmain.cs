@@ -27,7 +27,7 @@ namespace CysaVex
         private string invoiceListTaxId;
         private string invoiceListTaxIdtypeCode;
         private string selectedPdfPath;
-        private string[] listarchiveft;
+        private string[] pdfFiles;
         private String lastPath;
         private ViewerFile viewerFile;
         private frmselectdate fdate;
@@ -180,13 +180,13 @@ namespace CysaVex
         #region Event Methods
 
         #region Click Events
-        private void btnPrintGeneral_Click(object o, EventArgs @as)
+        private void btnPrintGeneral_Click(object sender, EventArgs e)
         {
         }
-        private void btnSettings_Click(object o, EventArgs @as)
+        private void btnSettings_Click(object sender, EventArgs e)
         {
         }
-        private void lstFiles_SelectedIndexChanged(object o, EventArgs @as)
+        private void lstFiles_SelectedIndexChanged(object sender, EventArgs e)
         {
             // These two fields are cleared before the new selection is applied, so nothing from
             // the previously selected file carries over.
@@ -205,13 +205,13 @@ namespace CysaVex
             }
         }
         /// <summary>
-        /// Rebuilds the visible list from listarchiveft, which opening a folder fills; before that the
+        /// Rebuilds the visible list from pdfFiles, which opening a folder fills; before that the
         /// list stays empty. An empty search box restores every entry; otherwise only entries that
         /// pass the match test are added back.
         /// </summary>
         private void FilterFileList()
         {
-            List<string> files = (listarchiveft ?? new string[0]).ToList();
+            List<string> files = (pdfFiles ?? new string[0]).ToList();
             lstFiles.BeginUpdate();
             lstFiles.Items.Clear();
             if (string.IsNullOrEmpty(txtSearch.Text))
@@ -231,7 +231,7 @@ namespace CysaVex
             lstFiles.EndUpdate();
         }
 
-        private async void btnLoadInvoices_Click(object o, EventArgs @as)
+        private async void btnLoadInvoices_Click(object sender, EventArgs e)
         {
             if (lstFiles.Visible)
             {
@@ -255,7 +255,7 @@ namespace CysaVex
                 invoiceListTaxIdtypeCode = integrationServiceSoapClient.GetEInvoiceCustomerFullList(accessToken.AccessToken).ServiceResult.ToString();
         }
 
-        private void txtSearch_TextChanged(object o, EventArgs @as)
+        private void txtSearch_TextChanged(object sender, EventArgs e)
         {
             DataView source;
             DataView source2;
@@ -291,13 +291,13 @@ namespace CysaVex
             }
         }
 
-        private void btnOpenFolder_Click(object o, EventArgs @as)
+        private void btnOpenFolder_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderBrowserDialog;
             int j;
             string filePath;
             folderBrowserDialog = new FolderBrowserDialog();
-            // Any result other than OK leaves the current folder, list and listarchiveft
+            // Any result other than OK leaves the current folder, list and pdfFiles
             // unchanged.
             if (folderBrowserDialog.ShowDialog() != DialogResult.OK)
             {
@@ -305,22 +305,22 @@ namespace CysaVex
             }
             lastPath = folderBrowserDialog.SelectedPath;
             lstFiles.Items.Clear();
-            listarchiveft = GetFilesIgnoringCase(folderBrowserDialog.SelectedPath, "*.pdf");
+            pdfFiles = GetFilesIgnoringCase(folderBrowserDialog.SelectedPath, "*.pdf");
             j = 0;
-            while (j < listarchiveft.Length)
+            while (j < pdfFiles.Length)
             {
                 // The folder prefix and the ".pdf" extension are removed, with the extension
                 // matched case-insensitively, and the leading separator goes next. Example:
                 // "C:\inv\A1.PDF" with lastPath "C:\inv" shows as "A1".
-                filePath = Regex.Replace(listarchiveft[j].Replace(lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
+                filePath = Regex.Replace(pdfFiles[j].Replace(lastPath, ""), ".pdf", "", RegexOptions.IgnoreCase);
                 filePath = filePath.Replace(System.IO.Path.DirectorySeparatorChar.ToString(), "");
                 lstFiles.Items.Add(filePath);
                 splitContainer.Panel1Collapsed = false;
                 dgvInvoices.Visible = false;
                 lstFiles.Visible = true;
-                // listarchiveft is overwritten in place with the entry as shown, and this array is
+                // pdfFiles is overwritten in place with the entry as shown, and this array is
                 // what FilterFileList later filters.
-                listarchiveft[j] = filePath;
+                pdfFiles[j] = filePath;
                 j++;
             }
         }
