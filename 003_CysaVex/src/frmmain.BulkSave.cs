@@ -146,9 +146,9 @@ namespace CysaVex
 					progressBar.Value = progressBar.Value + 1;
 				}
 			}
-			catch (Exception g_)
+			catch (Exception ex)
 			{
-				MessageBox.Show(g_.Message);
+				MessageBox.Show(ex.Message);
 			}
 			finally
 			{

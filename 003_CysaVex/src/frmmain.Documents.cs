@@ -201,12 +201,12 @@ namespace CysaVex
                     {
                         if (IseARsiv)
                         {
-                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_BILGI_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_BILGI_FISI", TYPE, IseARsiv);
                             return true;
                         }
                         else
                         {
-                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-BILGI_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-BILGI_FISI", TYPE, IseARsiv);
                             return true;
                         }
                     }
@@ -337,12 +337,12 @@ namespace CysaVex
                     {
                         if (IseARsiv)
                         {
-                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-ARSIV_IRSALIYE_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-ARSIV_IRSALIYE_FISI", TYPE, IseARsiv);
                             return true;
                         }
                         else
                         {
-                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, string.Format("-IRSALIYE_FISI"), TYPE, IseARsiv);
+                            await this.WriteRestDocumentAsync(documentDirection, documentOutputType, ETTN, SavePath, "-IRSALIYE_FISI", TYPE, IseARsiv);
                             return true;
                         }
                     }

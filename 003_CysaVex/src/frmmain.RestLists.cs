@@ -51,11 +51,9 @@ namespace CysaVex
                     Password = apiPassword,
                     CustomerIdentity = apiIdentifier
                 };
-                var sonuc = await authApi.GetAccessTokenAsync(_accessTokenReq);
-
                 // The fresh result replaces any cached token, so a failed fetch leaves no stale
                 // token in memory.
-                accessToken = sonuc;
+                accessToken = await authApi.GetAccessTokenAsync(_accessTokenReq);
 
                 if (string.IsNullOrWhiteSpace(accessToken.AccessToken))
                 {
@@ -66,8 +64,7 @@ namespace CysaVex
                 {
                     // Only a non-blank token is written to disk, so an empty response never
                     // overwrites the cache file.
-                    var d = JsonConvert.SerializeObject(accessToken);
-                    File.WriteAllText(@Application.StartupPath + "/AccessToken.json", d);
+                    File.WriteAllText(Application.StartupPath + "/AccessToken.json", JsonConvert.SerializeObject(accessToken));
                 }
 
                 return true;

@@ -240,14 +240,14 @@ namespace CysaVex
                 // fdate. Example: a current date of the 20th gives the 10th through the 20th.
                 _startdate = fdate.şuanTarih.AddDays(-10);
                 _enddate = fdate.şuanTarih;
-                var invoiceList = await GetInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
+                await GetInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
             }
             if (dgvInvoices.Visible)
             {
                 DateTime _startdate, _enddate;
                 _startdate = fdate.şuanTarih.AddDays(-10);
                 _enddate = fdate.şuanTarih;
-                var earchiveList = await GetEArchiveInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
+                await GetEArchiveInvoiceListAsync(DocumentDirection.Outgoing, _startdate, _enddate);
             }
             // This runs after both fetches and reads the token obtained by LoginAsync; with no
             // token, as when no sign-in was made, it is skipped.
