@@ -43,8 +43,6 @@ namespace CysaVex.ALLEVEX
 
         [OptionalField]
         private byte[] reportDataField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public ExtensionDataObject ExtensionData
@@ -280,37 +278,11 @@ namespace CysaVex.ALLEVEX
             }
         }
 
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler previous;
-                do
-                {
-                    previous = current;
-                    var combined = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged1, combined, previous);
-                }
-                while ((global::System.Object.ReferenceEquals(current, previous) != true));
-            }
-            remove
-            {
-                System.ComponentModel.PropertyChangedEventHandler current = PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler previous;
-                do
-                {
-                    previous = current;
-                    var reduced = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref PropertyChanged1, reduced, previous);
-                }
-                while ((global::System.Object.ReferenceEquals(current, previous) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));

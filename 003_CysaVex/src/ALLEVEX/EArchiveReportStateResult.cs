@@ -26,8 +26,6 @@ namespace CysaVex.ALLEVEX {
         
         private int errorCodeField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -130,34 +128,11 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, propertyChanged);
-                }
-                while ((object.ReferenceEquals(handler, propertyChanged) != true));
-            }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, propertyChanged);
-                }
-                while ((object.ReferenceEquals(handler, propertyChanged) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

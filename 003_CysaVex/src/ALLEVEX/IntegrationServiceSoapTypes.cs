@@ -116,8 +116,6 @@ namespace CysaVex.ALLEVEX {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string statusDescriptionField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -219,29 +217,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -274,8 +253,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string statusDescriptionField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -378,29 +355,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -428,8 +386,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string invoiceIdField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -506,29 +462,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -560,8 +497,6 @@ namespace CysaVex.ALLEVEX {
         private string typeField;
         
         private System.DateTime firstCreationTimeField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -638,29 +573,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -686,8 +602,6 @@ namespace CysaVex.ALLEVEX {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EInvoiceCustomerResult[] customerListField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -750,29 +664,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -798,8 +693,6 @@ namespace CysaVex.ALLEVEX {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private EInvoiceCustomerResult[] customerListField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -862,29 +755,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -908,8 +782,6 @@ namespace CysaVex.ALLEVEX {
         private int errorCodeField;
         
         private int remainingContourField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -973,29 +845,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1017,8 +870,6 @@ namespace CysaVex.ALLEVEX {
         private string serviceResultDescriptionField;
         
         private int errorCodeField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1069,29 +920,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1119,8 +951,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string gTBRegisterNumberField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1197,29 +1027,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1244,8 +1055,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ApplicationResponseResult[] applicationResponsesField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1309,29 +1118,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1356,8 +1146,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private InvoiceInfoResult[] invoicesField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1421,29 +1209,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1461,8 +1230,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string uUIDField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1487,29 +1254,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1530,8 +1278,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string valueField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1569,29 +1315,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1616,8 +1343,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] returnValueField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1681,29 +1406,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1730,8 +1436,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string statusDescriptionField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1808,29 +1512,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1853,8 +1538,6 @@ namespace CysaVex.ALLEVEX {
         
         private int errorCodeField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1904,29 +1587,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1949,8 +1613,6 @@ namespace CysaVex.ALLEVEX {
         
         private int errorCodeField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2000,29 +1662,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -2046,8 +1689,6 @@ namespace CysaVex.ALLEVEX {
         private int errorCodeField;
         
         private int processedCountField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -2111,29 +1752,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -2154,8 +1776,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string invoiceIdField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -2193,29 +1813,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -21,8 +21,6 @@ namespace CysaVex.ALLEVEX {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string resultField;
         
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -72,31 +70,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged);
-                }
-                while ((object.ReferenceEquals(propertyChanged2, propertyChanged) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged);
-                }
-                while ((object.ReferenceEquals(propertyChanged2, propertyChanged) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -126,8 +103,6 @@ namespace CysaVex.ALLEVEX {
         private string hashCodeField;
         
         private Direction invoiceDirectionField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -217,31 +192,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged);
-                }
-                while ((object.ReferenceEquals(propertyChanged2, propertyChanged) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChanged);
-                }
-                while ((object.ReferenceEquals(propertyChanged2, propertyChanged) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -25,8 +25,6 @@ namespace CysaVex.ALLEVEX {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string uUIDField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -102,29 +100,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.PropertyChangedEvent;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value);
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, propertyChanged);
-                } while ((object)propertyChanged2 != (object)propertyChanged);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

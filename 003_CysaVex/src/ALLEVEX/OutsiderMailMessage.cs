@@ -41,12 +41,6 @@ namespace CysaVex.ALLEVEX {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private CysaVex.ALLEVEX.OutSiderMailMessageAttach[] LogFileAttachsField;
         
-        /// <summary>
-        /// Has no serialization attribute, but delegates are not carried by data contracts.
-        /// Subscribers are per instance and are not restored after deserialization.
-        /// </summary>
-        private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -203,51 +197,16 @@ namespace CysaVex.ALLEVEX {
             }
         }
 
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler current;
-                global::System.ComponentModel.PropertyChangedEventHandler expected;
-                global::System.ComponentModel.PropertyChangedEventHandler updated;
-                current = this.PropertyChangedField;
-                // Lock-free add: take a snapshot, build a combined delegate and publish it only if
-                // the field still holds that snapshot. If another thread changed the field in the
-                // meantime, CompareExchange returns the newer value and the loop retries with it,
-                // so a concurrent subscription is never lost. Delegates are immutable, so a failed
-                // attempt leaves nothing half-applied.
-                do {
-                    expected = current;
-                    updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, updated, expected);
-                }
-                while ((object.ReferenceEquals(current, expected) != true));
-            }
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler current;
-                global::System.ComponentModel.PropertyChangedEventHandler expected;
-                global::System.ComponentModel.PropertyChangedEventHandler updated;
-                current = this.PropertyChangedField;
-                // Same retry pattern as add. Delegate.Remove returns the snapshot unchanged when
-                // the handler was never subscribed, so removing an unknown handler is a silent
-                // no-op. Removing the last handler stores null.
-                do {
-                    expected = current;
-                    updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, updated, expected);
-                }
-                while ((object.ReferenceEquals(current, expected) != true));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
             // Copy the field to a local before the null check. A subscriber removed on another
             // thread between the check and the call would otherwise leave a null to invoke. With
             // the local, handlers see the list as it was at the time of the copy.
-            global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-            if ((handler != null)) {
-                handler(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -270,11 +229,6 @@ namespace CysaVex.ALLEVEX {
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string binaryDataField;
-        
-        /// <summary>
-        /// Subscribers are not serialized and do not survive a round trip through the service.
-        /// </summary>
-        private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -323,40 +277,13 @@ namespace CysaVex.ALLEVEX {
             }
         }
 
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            add {
-                global::System.ComponentModel.PropertyChangedEventHandler current;
-                global::System.ComponentModel.PropertyChangedEventHandler expected;
-                global::System.ComponentModel.PropertyChangedEventHandler updated;
-                current = this.PropertyChangedField;
-                do {
-                    expected = current;
-                    updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, updated, expected);
-                }
-                while ((object.ReferenceEquals(current, expected) != true));
-            }
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            remove {
-                global::System.ComponentModel.PropertyChangedEventHandler current;
-                global::System.ComponentModel.PropertyChangedEventHandler expected;
-                global::System.ComponentModel.PropertyChangedEventHandler updated;
-                current = this.PropertyChangedField;
-                do {
-                    expected = current;
-                    updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedField, updated, expected);
-                }
-                while ((object.ReferenceEquals(current, expected) != true));
-            }
-        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-            if ((handler != null)) {
-                handler(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -17,8 +17,6 @@ namespace CysaVex.ALLEVEX {
         
         private int ErrorCodeField;
 
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             [System.Diagnostics.DebuggerHiddenAttribute()]
@@ -91,32 +89,11 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Diagnostics.DebuggerHiddenAttribute()]
-            add {
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate;
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate2 = this.propertyChangedHandler;
-                do {
-                    inlineDelegate = inlineDelegate2;
-                    System.ComponentModel.PropertyChangedEventHandler inlineDelegate3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inlineDelegate, value)));
-                    inlineDelegate2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, inlineDelegate3, inlineDelegate);
-                } while ((object.ReferenceEquals(inlineDelegate2, inlineDelegate) == false));
-            }
-            [System.Diagnostics.DebuggerHiddenAttribute()]
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate;
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate1 = this.propertyChangedHandler;
-                do {
-                    inlineDelegate = inlineDelegate1;
-                    System.ComponentModel.PropertyChangedEventHandler inlineDelegate2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inlineDelegate, value)));
-                    inlineDelegate1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, inlineDelegate2, inlineDelegate);
-                } while ((object.ReferenceEquals(inlineDelegate1, inlineDelegate) == false));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -141,8 +118,6 @@ namespace CysaVex.ALLEVEX {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private InvoiceInfoResult[] InvoicesField;
-
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -216,32 +191,11 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Diagnostics.DebuggerHiddenAttribute()]
-            add {
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate;
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate1 = this.propertyChangedHandler;
-                do {
-                    inlineDelegate = inlineDelegate1;
-                    System.ComponentModel.PropertyChangedEventHandler inlineDelegate2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(inlineDelegate, value)));
-                    inlineDelegate1 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, inlineDelegate2, inlineDelegate);
-                } while ((object.ReferenceEquals(inlineDelegate1, inlineDelegate) == false));
-            }
-            [System.Diagnostics.DebuggerHiddenAttribute()]
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate;
-                System.ComponentModel.PropertyChangedEventHandler inlineDelegate2 = this.propertyChangedHandler;
-                do {
-                    inlineDelegate = inlineDelegate2;
-                    System.ComponentModel.PropertyChangedEventHandler inlineDelegate3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(inlineDelegate, value)));
-                    inlineDelegate2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, inlineDelegate3, inlineDelegate);
-                } while ((object.ReferenceEquals(inlineDelegate2, inlineDelegate) == false));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Diagnostics.DebuggerHiddenAttribute()]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

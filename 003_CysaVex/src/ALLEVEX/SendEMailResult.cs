@@ -28,8 +28,6 @@ namespace CysaVex.ALLEVEX {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] pdfAsBinaryField;
 
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-
         [System.ComponentModel.Browsable(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -144,27 +142,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
 
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value))), handler2);
-                } while ((object.ReferenceEquals(handler, handler2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value))), handler2);
-                } while ((object.ReferenceEquals(handler, handler2) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

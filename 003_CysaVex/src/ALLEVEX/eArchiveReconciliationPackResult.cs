@@ -19,8 +19,6 @@ namespace CysaVex.ALLEVEX {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ArrayOfEArchiveReconciliationInvoices eArchiveInvoicesField;
         
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -83,29 +81,10 @@ namespace CysaVex.ALLEVEX {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current;
-                System.ComponentModel.PropertyChangedEventHandler original;
-                current = this.propertyChangedField;
-                do {
-                    original = current;
-                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value))), original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current;
-                System.ComponentModel.PropertyChangedEventHandler original;
-                current = this.propertyChangedField;
-                do {
-                    original = current;
-                    current = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChangedField, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value))), original);
-                } while ((object.ReferenceEquals(current, original) != true));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
