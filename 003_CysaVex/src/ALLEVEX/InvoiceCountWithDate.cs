@@ -41,7 +41,7 @@ namespace CysaVex.ALLEVEX
                 if (this.countField.Equals(value) != true)
                 {
                     this.countField = value;
-                    this.RaisePropertyChanged(zFc5IxAZJvUhavr4OH.tK8jkgpokWGqdQxxv0.MtkwZr7qwb(9700));
+                    this.RaisePropertyChanged(frmmain.GetString(9700));
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace CysaVex.ALLEVEX
                 if ((object.ReferenceEquals(this.statusField, value) != true))
                 {
                     this.statusField = value;
-                    this.RaisePropertyChanged(zFc5IxAZJvUhavr4OH.tK8jkgpokWGqdQxxv0.MtkwZr7qwb(9684));
+                    this.RaisePropertyChanged(frmmain.GetString(9684));
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace CysaVex.ALLEVEX
                 if ((this.ServiceResultField.Equals(value) != true))
                 {
                     this.ServiceResultField = value;
-                    this.RaisePropertyChanged(zFc5IxAZJvUhavr4OH.tK8jkgpokWGqdQxxv0.MtkwZr7qwb(7244));
+                    this.RaisePropertyChanged(frmmain.GetString(7244));
                 }
             }
         }
@@ -131,7 +131,7 @@ namespace CysaVex.ALLEVEX
                 if ((object.ReferenceEquals(this.ServiceResultDescriptionField, value) != true))
                 {
                     this.ServiceResultDescriptionField = value;
-                    this.RaisePropertyChanged(zFc5IxAZJvUhavr4OH.tK8jkgpokWGqdQxxv0.MtkwZr7qwb(7274));
+                    this.RaisePropertyChanged(frmmain.GetString(7274));
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace CysaVex.ALLEVEX
                 if ((this.ErrorCodeField.Equals(value) != true))
                 {
                     this.ErrorCodeField = value;
-                    this.RaisePropertyChanged(zFc5IxAZJvUhavr4OH.tK8jkgpokWGqdQxxv0.MtkwZr7qwb(7326));
+                    this.RaisePropertyChanged(frmmain.GetString(7326));
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace CysaVex.ALLEVEX
                 if ((object.ReferenceEquals(this.xmlDataField, value) != true))
                 {
                     this.xmlDataField = value;
-                    this.RaisePropertyChanged(zFc5IxAZJvUhavr4OH.tK8jkgpokWGqdQxxv0.MtkwZr7qwb(10022));
+                    this.RaisePropertyChanged(frmmain.GetString(10022));
                 }
             }
         }
