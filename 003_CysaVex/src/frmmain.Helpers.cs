@@ -6,13 +6,10 @@ using System.IO;
 using File = System.IO.File;
 using System.Linq;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CysaVex.ALLEVEX;
-using Foxit.PDF.Viewer;
-using Renvobex.Bellavex.Integration.SydaBex.Api.Model;
 using Server.ApiServer;
 
 namespace CysaVex
